@@ -1,0 +1,11 @@
+namespace AccessLayer
+{
+	public class Ref_Category : _Ref_Category
+	{
+		public Ref_Category()
+		{
+		
+		}
+
+	} // End Class
+} // End namespace

@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+
+using BLL;
+using DAL;
+
+namespace DAL
+{
+	/// <summary>
+	/// Encapsulates the 'IT_ITDOCUMENTS' table
+	/// </summary>
+
+	public class IT_ITDOCUMENTS : _IT_ITDOCUMENTS
+	{
+		public IT_ITDOCUMENTS()
+		{
+		}
+
+	}
+}

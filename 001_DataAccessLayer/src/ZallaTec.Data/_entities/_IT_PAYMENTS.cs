@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+
+using BLL;
+using DAL;
+
+namespace DAL
+{
+	/// <summary>
+	/// Encapsulates the 'IT_PAYMENTS' table
+	/// </summary>
+
+	public class IT_PAYMENTS : _IT_PAYMENTS
+	{
+		public IT_PAYMENTS()
+		{
+		}
+
+	}
+}

@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+
+using BLL;
+using DAL;
+
+namespace DAL
+{
+	/// <summary>
+	/// Encapsulates the 'IT_RESOURCES_2' table
+	/// </summary>
+
+	public class IT_RESOURCES_2 : _IT_RESOURCES_2
+	{
+		public IT_RESOURCES_2()
+		{
+		}
+
+	}
+}

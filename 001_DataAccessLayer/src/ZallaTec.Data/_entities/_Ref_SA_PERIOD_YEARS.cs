@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+
+using BLL;
+using DAL;
+
+namespace DAL
+{
+	/// <summary>
+	/// Encapsulates the 'Ref_SA_PERIOD_YEARS' table
+	/// </summary>
+
+	public class Ref_SA_PERIOD_YEARS : _Ref_SA_PERIOD_YEARS
+	{
+		public Ref_SA_PERIOD_YEARS()
+		{
+		}
+
+	}
+}

@@ -1,0 +1,20 @@
+using System.Data.SqlClient;
+
+using BLL;
+using DAL;
+
+namespace DAL
+{
+	/// <summary>
+	/// Encapsulates the 'Ref_SA_TASKS' table
+	/// </summary>
+
+	public class Ref_SA_TASKS : _Ref_SA_TASKS
+	{
+		public Ref_SA_TASKS()
+		{
+		}
+
+
+	}
+}

@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+
+using BLL;
+using DAL;
+
+namespace DAL
+{
+	/// <summary>
+	/// Encapsulates the 'SA_ATTRIBUTE_VALUES' table
+	/// </summary>
+
+	public class SA_ATTRIBUTE_VALUES : _SA_ATTRIBUTE_VALUES
+	{
+		public SA_ATTRIBUTE_VALUES()
+		{
+		}
+
+	}
+}

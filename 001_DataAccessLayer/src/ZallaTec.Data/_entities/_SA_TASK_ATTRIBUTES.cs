@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+
+using BLL;
+using DAL;
+
+namespace DAL
+{
+	/// <summary>
+	/// Encapsulates the 'SA_TASK_ATTRIBUTES' table
+	/// </summary>
+
+	public class SA_TASK_ATTRIBUTES : _SA_TASK_ATTRIBUTES
+	{
+		public SA_TASK_ATTRIBUTES()
+		{
+		}
+
+	}
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel;
+
+namespace QuataZo
+{
+    [RunInstaller(true)]
+    public partial class ProjectInstaller : System.Configuration.Install.Installer
+    {
+        public ProjectInstaller()
+        {
+            InitializeComponent();
+        }
+    }
+}
