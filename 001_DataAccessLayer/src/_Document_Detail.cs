@@ -4,9 +4,8 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Specialized;
 
-using Eldatix.LoanBeans;
 
-namespace Eldatix.LoanBeans
+namespace AccessLayer
 {
 	/// <summary>
 	/// Encapsulates the 'dbo.uvw_Document_Detail' table

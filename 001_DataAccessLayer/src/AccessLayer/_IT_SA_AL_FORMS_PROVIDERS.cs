@@ -7,8 +7,6 @@ using System.Collections.Specialized;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using DAL;
-using DAL.Interfaces;
 
 /// <summary>
 /// Encapsulates the 'uvw_IT_SA_AL_FORMS_PROVIDERS' table

@@ -78,11 +78,11 @@ namespace AccessLayer
 		{
 			get
 			{
-				return base.GetInt64(ColumnNames.Taxpayer_ID);
+				return base.Getlong(ColumnNames.Taxpayer_ID);
 			}
 			set
 			{
-				base.SetInt64(ColumnNames.Taxpayer_ID, value);
+				base.Setlong(ColumnNames.Taxpayer_ID, value);
 			}
 		}
 		#endregion
@@ -92,11 +92,11 @@ namespace AccessLayer
 		{
 			get
 			{
-				return base.GetString(ColumnNames.Taxpayer_Desc);
+				return base.Getstring(ColumnNames.Taxpayer_Desc);
 			}
 			set
 			{
-				base.SetString(ColumnNames.Taxpayer_Desc, value);
+				base.Setstring(ColumnNames.Taxpayer_Desc, value);
 			}
 		}
 		#endregion
@@ -106,11 +106,11 @@ namespace AccessLayer
 		{
 			get
 			{
-				return base.GetInt64(ColumnNames.Computer_No);
+				return base.Getlong(ColumnNames.Computer_No);
 			}
 			set
 			{
-				base.SetInt64(ColumnNames.Computer_No, value);
+				base.Setlong(ColumnNames.Computer_No, value);
 			}
 		}
 		#endregion
@@ -120,11 +120,11 @@ namespace AccessLayer
 		{
 			get
 			{
-				return base.GetString(ColumnNames.NTN);
+				return base.Getstring(ColumnNames.NTN);
 			}
 			set
 			{
-				base.SetString(ColumnNames.NTN, value);
+				base.Setstring(ColumnNames.NTN, value);
 			}
 		}
 		#endregion
@@ -134,11 +134,11 @@ namespace AccessLayer
 		{
 			get
 			{
-				return base.GetString(ColumnNames.CNIC);
+				return base.Getstring(ColumnNames.CNIC);
 			}
 			set
 			{
-				base.SetString(ColumnNames.CNIC, value);
+				base.Setstring(ColumnNames.CNIC, value);
 			}
 		}
 		#endregion
@@ -162,11 +162,11 @@ namespace AccessLayer
 		{
 			get
 			{
-				return base.GetBoolean(ColumnNames.Active);
+				return base.Getbool(ColumnNames.Active);
 			}
 			set
 			{
-				base.SetBoolean(ColumnNames.Active, value);
+				base.Setbool(ColumnNames.Active, value);
 			}
 		}
 		#endregion
@@ -177,14 +177,14 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.Taxpayer_ID) ? string.Empty : base.GetInt64AsString(ColumnNames.Taxpayer_ID);
+				return this.IsColumnNull(ColumnNames.Taxpayer_ID) ? string.Empty : base.GetlongAsString(ColumnNames.Taxpayer_ID);
 			}
 			set
 			{
 				if(string.Empty == value)
 					this.SetColumnNull(ColumnNames.Taxpayer_ID);
 				else
-					this.Taxpayer_ID = base.SetInt64AsString(ColumnNames.Taxpayer_ID, value);
+					this.Taxpayer_ID = base.SetlongAsString(ColumnNames.Taxpayer_ID, value);
 			}
 		}
 		
@@ -192,14 +192,14 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.Taxpayer_Desc) ? string.Empty : base.GetStringAsString(ColumnNames.Taxpayer_Desc);
+				return this.IsColumnNull(ColumnNames.Taxpayer_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.Taxpayer_Desc);
 			}
 			set
 			{
 				if(string.Empty == value)
 					this.SetColumnNull(ColumnNames.Taxpayer_Desc);
 				else
-					this.Taxpayer_Desc = base.SetStringAsString(ColumnNames.Taxpayer_Desc, value);
+					this.Taxpayer_Desc = base.SetstringAsString(ColumnNames.Taxpayer_Desc, value);
 			}
 		}
 		
@@ -207,14 +207,14 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.Computer_No) ? string.Empty : base.GetInt64AsString(ColumnNames.Computer_No);
+				return this.IsColumnNull(ColumnNames.Computer_No) ? string.Empty : base.GetlongAsString(ColumnNames.Computer_No);
 			}
 			set
 			{
 				if(string.Empty == value)
 					this.SetColumnNull(ColumnNames.Computer_No);
 				else
-					this.Computer_No = base.SetInt64AsString(ColumnNames.Computer_No, value);
+					this.Computer_No = base.SetlongAsString(ColumnNames.Computer_No, value);
 			}
 		}
 		
@@ -222,14 +222,14 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.NTN) ? string.Empty : base.GetStringAsString(ColumnNames.NTN);
+				return this.IsColumnNull(ColumnNames.NTN) ? string.Empty : base.GetstringAsString(ColumnNames.NTN);
 			}
 			set
 			{
 				if(string.Empty == value)
 					this.SetColumnNull(ColumnNames.NTN);
 				else
-					this.NTN = base.SetStringAsString(ColumnNames.NTN, value);
+					this.NTN = base.SetstringAsString(ColumnNames.NTN, value);
 			}
 		}
 		
@@ -237,14 +237,14 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.CNIC) ? string.Empty : base.GetStringAsString(ColumnNames.CNIC);
+				return this.IsColumnNull(ColumnNames.CNIC) ? string.Empty : base.GetstringAsString(ColumnNames.CNIC);
 			}
 			set
 			{
 				if(string.Empty == value)
 					this.SetColumnNull(ColumnNames.CNIC);
 				else
-					this.CNIC = base.SetStringAsString(ColumnNames.CNIC, value);
+					this.CNIC = base.SetstringAsString(ColumnNames.CNIC, value);
 			}
 		}
 		
@@ -267,14 +267,14 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.Active) ? string.Empty : base.GetBooleanAsString(ColumnNames.Active);
+				return this.IsColumnNull(ColumnNames.Active) ? string.Empty : base.GetboolAsString(ColumnNames.Active);
 			}
 			set
 			{
 				if(string.Empty == value)
 					this.SetColumnNull(ColumnNames.Active);
 				else
-					this.Active = base.SetBooleanAsString(ColumnNames.Active, value);
+					this.Active = base.SetboolAsString(ColumnNames.Active, value);
 			}
 		}
 		#endregion

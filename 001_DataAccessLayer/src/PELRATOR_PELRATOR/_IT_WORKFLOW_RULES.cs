@@ -3,10 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Specialized;
-using DataAccessLayer;
 
 
-namespace BusinessLayer.BusinessLogic.Manual
+namespace AccessLayer
 { 
 	/// <summary>
 	/// Encapsulates the 'IT_WORKFLOW_RULES' table

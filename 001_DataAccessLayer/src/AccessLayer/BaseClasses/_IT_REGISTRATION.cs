@@ -3,11 +3,10 @@ using System.Data.SqlClient;
 
 using System.Xml.Serialization;
 
-using DataAccessLayer;
 #endregion
 
 
-namespace DataAccessLayer 
+namespace AccessLayer
 {
 	/// <summary>
 	///		Encapsulates the 'IT_REGISTRATION' table.

@@ -5,7 +5,7 @@ using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Specialized;
 
-namespace dorsara.BusinessObjects
+namespace AccessLayer
 {
 	///<summary>
 	///Business Object that encapsulates the data in a row of data in the database table : Ref_Province.<br>

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Specialized;
-using KERNEL;
 namespace AccessLayer
 {
 	/// <summary>

@@ -3,9 +3,8 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Specialized;
-using Daldanex.Project.Evrarex;
 
-namespace Daldanex.Project.Evrarex
+namespace AccessLayer
 {
 	public abstract class _WF_DATA : SqlClientEntity
 	{

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
-using EntitySpaces.Core;
-using EntitySpaces.Interfaces;
-using EntitySpaces.DynamicQuery;
 
 public abstract class _Ref_Description_Type : SqlClientEntity
 {

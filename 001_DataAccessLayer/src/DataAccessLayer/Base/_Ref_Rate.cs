@@ -4,9 +4,7 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Specialized;
 
-using Explained;
 
-using AccessLayer.Providers;
 
 
 abstract public class _Ref_Rate : SqlClientEntity

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Specialized;
 
-using DALRORIX.UDM.DataProvider.DataAccessLayer;
 
 /// <summary>
 /// Encapsulates the 'ATTRIBUTES_DATA' table

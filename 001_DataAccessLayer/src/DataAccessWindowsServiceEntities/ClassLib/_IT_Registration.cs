@@ -3,6 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 
 
+namespace AccessLayer
+{
 public  abstract partial class _IT_REGISTRATION:SqlClientEntity
 {
 		private IDbCommand CreateParameters(SqlCommand cmd)
@@ -987,4 +989,5 @@ public  abstract partial class _IT_REGISTRATION:SqlClientEntity
 
 
     }
+}
 }

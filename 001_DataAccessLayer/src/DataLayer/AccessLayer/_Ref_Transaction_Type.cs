@@ -3,9 +3,8 @@ using System.Data;
 using System.Collections;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
-using obsaVexPM.DataLayer.AccessLayer;
 
-namespace obsaVexPM.DataLayer.AccessLayer
+namespace AccessLayer
 {
 	public abstract class _Ref_Transaction_Type : SqlClientEntity
 	{

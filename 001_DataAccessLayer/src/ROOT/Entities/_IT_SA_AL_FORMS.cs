@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using DataAccessLayer;
 
 
 public abstract class _IT_SA_AL_FORMS : SqlClientEntity

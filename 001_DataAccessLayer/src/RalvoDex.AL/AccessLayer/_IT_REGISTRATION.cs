@@ -1,6 +1,6 @@
 using System.Data.SqlClient;
 
-namespace RalvoDex.AL
+namespace AccessLayer
 {
 	public abstract partial class _IT_REGISTRATION : SqlClientEntity
 	{

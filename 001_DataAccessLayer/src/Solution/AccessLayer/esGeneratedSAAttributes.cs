@@ -10,7 +10,7 @@ using System.Xml.Serialization;
 /// Encapsulates the 'SA_ATTRIBUTES' table
 /// </summary>
 
-namespace EasyAssess.AccessLayer
+namespace AccessLayer
 
 {
 	public abstract class _SA_ATTRIBUTES : SqlClientEntity

@@ -1,10 +1,8 @@
 using System.Data.SqlClient;
 using System.Collections.Specialized;
 
-using BLL;
-using DAL;
 
-namespace DAL
+namespace AccessLayer
 {
 	/// <summary>
 	/// Encapsulates the 'IT_DATA_FORM_RULES' table

@@ -3,10 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Specialized;
 
-using BLL;
-using DAL;
 
-namespace DAL
+namespace AccessLayer
 {
 	/// <summary>
 	/// Encapsulates the 'Ref_ITAmount_Category' table

@@ -1,10 +1,8 @@
 using System.Collections.Specialized;
 using System.Data.SqlClient;
 
-using BLL;
-using DAL;
 
-namespace DAL
+namespace AccessLayer
 {
 	/// <summary>
 	/// Encapsulates the 'Ref_ITAmount_Type' table

@@ -1,9 +1,7 @@
 using System.Data.SqlClient;
 
-using BLL;
-using DAL;
 
-namespace DAL
+namespace AccessLayer
 {
 	/// <summary>
 	/// Encapsulates the 'SA_ATTRIBUTES' table

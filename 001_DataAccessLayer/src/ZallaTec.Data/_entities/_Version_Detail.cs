@@ -4,10 +4,8 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
 
-using BLL;
-using DAL;
 
-namespace DAL
+namespace AccessLayer
 {
 	/// <summary>
 	/// Encapsulates the 'Version_Detail' table

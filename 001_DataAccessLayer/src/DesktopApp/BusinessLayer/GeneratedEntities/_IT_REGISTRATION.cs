@@ -1,10 +1,8 @@
 #region U2 Using Statements
 
-using Weltedor.Data.Client;
-using Weltedor.Data.Client.SqlClient;
 #endregion
 
-namespace BusinessLayer
+namespace AccessLayer
 {	
 	public abstract partial class _IT_REGISTRATION : SqlClientEntity
 	{

@@ -2,14 +2,12 @@
 
 using System.Data.SqlClient;
 
-using EntitySpaces.Interfaces;
-using EntitySpaces.Core;
-using EntitySpaces.DynamicQuery;
-using EntitySpaces.SqlClientProvider;
 
 #endregion
 
 
+namespace AccessLayer
+{
 /// <summary>
 /// Encapsulates the 'it_registration' table
 /// </summary>
@@ -92,4 +90,5 @@ public abstract partial class _IT_REGISTRATION : SqlClientEntity
 
 		}
 	}
+}
 }

@@ -4,10 +4,8 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections;
 
-using TransactionManager = TELLERIO.GUI.IR.Security.EnterpriseEntLibrary.TransactionManager;
-using ConnectionManager = TELLERIO.GUI.IR.Security.EnterpriseEntLibrary.ConnectionManager;
 
-namespace TELLERIO.GUI.IR.Security.EnterpriseEntLibrary.EntityLayer
+namespace AccessLayer
 {	
 	/// <summary>
 	/// This object represents the properties and methods of a IT_REGISTRATION.

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Specialized;
-using AppControlAccessLayer;
 
 /// <summary>
 /// Encapsulates the 'Ref_Trans_Rate' table

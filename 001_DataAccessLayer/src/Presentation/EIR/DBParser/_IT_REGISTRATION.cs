@@ -1,14 +1,10 @@
 using System.Data;
 using System.Data.SqlClient;
 
+namespace AccessLayer
+{
 public abstract partial class _IT_REGISTRATION : SqlClientEntity
 {
-    #region Custom Properties
-
-    public virtual string REGISTRATION_NO { get; set; }
-
-    #endregion Custom Properties
-
     #region Properties
 
     public virtual string s_REGISTERED_ADDRESS
@@ -802,4 +798,5 @@ public abstract partial class _IT_REGISTRATION : SqlClientEntity
     }
 
     #endregion Parameters
+}
 }

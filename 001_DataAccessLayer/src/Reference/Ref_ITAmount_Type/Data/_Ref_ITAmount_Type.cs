@@ -9,7 +9,7 @@ using AccessLayer;
 /// Encapsulates the 'Ref_ITAmount_Type' table
 /// </summary>
 /// 
-public abstract class _Ref_ITAmount_Type : AccessLayer.SqlClientEntity
+public abstract class _Ref_ITAmount_Type : SqlClientEntity
 {
 	#region Public Constants
 	public class ColumnNames
@@ -163,61 +163,61 @@ public abstract class _Ref_ITAmount_Type : AccessLayer.SqlClientEntity
 
     public virtual Int64 ITAmount_Type_Code
     {
-        get { return base.GetInt64(ColumnNames.ITAmount_Type_Code);}
+        get { return base.Getlong(ColumnNames.ITAmount_Type_Code);}
 	
-        set { base.SetInt64(ColumnNames.ITAmount_Type_Code, value); }
+        set { base.Setlong(ColumnNames.ITAmount_Type_Code, value); }
     }
     public virtual String ITAmount_Type_Desc
     {
-        get { return base.GetString(ColumnNames.ITAmount_Type_Desc);}
+        get { return base.Getstring(ColumnNames.ITAmount_Type_Desc);}
 	
-        set { base.SetString(ColumnNames.ITAmount_Type_Desc, value); }
+        set { base.Setstring(ColumnNames.ITAmount_Type_Desc, value); }
     }
     public virtual String GRID_REFERENCE
     {
-        get { return base.GetString(ColumnNames.GRID_REFERENCE);}
+        get { return base.Getstring(ColumnNames.GRID_REFERENCE);}
 	
-        set { base.SetString(ColumnNames.GRID_REFERENCE, value); }
+        set { base.Setstring(ColumnNames.GRID_REFERENCE, value); }
     }
     public virtual String CONTROL_CAPTION
     {
-        get { return base.GetString(ColumnNames.CONTROL_CAPTION);}
+        get { return base.Getstring(ColumnNames.CONTROL_CAPTION);}
 	
-        set { base.SetString(ColumnNames.CONTROL_CAPTION, value); }
+        set { base.Setstring(ColumnNames.CONTROL_CAPTION, value); }
     }
     public virtual Int32 Rule_ID
     {
-        get { return base.GetInt32(ColumnNames.Rule_ID);}
+        get { return base.Getint(ColumnNames.Rule_ID);}
 	
-        set { base.SetInt32(ColumnNames.Rule_ID, value); }
+        set { base.Setint(ColumnNames.Rule_ID, value); }
     }
     public virtual String Rule_Desc
     {
-        get { return base.GetString(ColumnNames.Rule_Desc); }
-        set { base.SetString(ColumnNames.Rule_Desc, value); }
+        get { return base.Getstring(ColumnNames.Rule_Desc); }
+        set { base.Setstring(ColumnNames.Rule_Desc, value); }
     }
     public virtual Int64 ITAmount_Category_Code
     {
-        get { return base.GetInt64(ColumnNames.ITAmount_Category_Code); }
-        set { base.SetInt64(ColumnNames.ITAmount_Category_Code, value); }
+        get { return base.Getlong(ColumnNames.ITAmount_Category_Code); }
+        set { base.Setlong(ColumnNames.ITAmount_Category_Code, value); }
     }
     public virtual String COLUMNS_HEADINGS
     {
-        get { return base.GetString(ColumnNames.COLUMNS_HEADINGS);}
+        get { return base.Getstring(ColumnNames.COLUMNS_HEADINGS);}
 	
-        set { base.SetString(ColumnNames.COLUMNS_HEADINGS, value); }
+        set { base.Setstring(ColumnNames.COLUMNS_HEADINGS, value); }
     }
     public virtual String QUERY
     {
-        get { return base.GetString(ColumnNames.QUERY);}
+        get { return base.Getstring(ColumnNames.QUERY);}
 	
-        set { base.SetString(ColumnNames.QUERY, value); }
+        set { base.Setstring(ColumnNames.QUERY, value); }
     }
     public virtual Int32 SORT_ORDER
     {
-        get { return base.GetInt32(ColumnNames.SORT_ORDER);}
+        get { return base.Getint(ColumnNames.SORT_ORDER);}
 	
-        set { base.SetInt32(ColumnNames.SORT_ORDER, value); }
+        set { base.Setint(ColumnNames.SORT_ORDER, value); }
     }
     public virtual DateTime Last_Updated
     {
@@ -231,53 +231,53 @@ public abstract class _Ref_ITAmount_Type : AccessLayer.SqlClientEntity
 
     public virtual string s_ITAmount_Type_Code
     {
-        get { return (this.IsColumnNull(ColumnNames.ITAmount_Type_Code)) ? string.Empty : base.GetInt64AsString(ColumnNames.ITAmount_Type_Code);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.ITAmount_Type_Code); else this.ITAmount_Type_Code = base.SetInt64AsString(ColumnNames.ITAmount_Type_Code, value); }
+        get { return (this.IsColumnNull(ColumnNames.ITAmount_Type_Code)) ? string.Empty : base.GetlongAsString(ColumnNames.ITAmount_Type_Code);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.ITAmount_Type_Code); else this.ITAmount_Type_Code = base.SetlongAsString(ColumnNames.ITAmount_Type_Code, value); }
     }
     public virtual string s_ITAmount_Type_Desc
     {
-        get { return (this.IsColumnNull(ColumnNames.ITAmount_Type_Desc)) ? string.Empty : base.GetStringAsString(ColumnNames.ITAmount_Type_Desc);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.ITAmount_Type_Desc); else this.ITAmount_Type_Desc = base.SetStringAsString(ColumnNames.ITAmount_Type_Desc, value); }
+        get { return (this.IsColumnNull(ColumnNames.ITAmount_Type_Desc)) ? string.Empty : base.GetstringAsString(ColumnNames.ITAmount_Type_Desc);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.ITAmount_Type_Desc); else this.ITAmount_Type_Desc = base.SetstringAsString(ColumnNames.ITAmount_Type_Desc, value); }
     }
     public virtual string s_GRID_REFERENCE
     {
-        get { return (this.IsColumnNull(ColumnNames.GRID_REFERENCE)) ? string.Empty : base.GetStringAsString(ColumnNames.GRID_REFERENCE);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.GRID_REFERENCE); else this.GRID_REFERENCE = base.SetStringAsString(ColumnNames.GRID_REFERENCE, value); }
+        get { return (this.IsColumnNull(ColumnNames.GRID_REFERENCE)) ? string.Empty : base.GetstringAsString(ColumnNames.GRID_REFERENCE);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.GRID_REFERENCE); else this.GRID_REFERENCE = base.SetstringAsString(ColumnNames.GRID_REFERENCE, value); }
     }
     public virtual string s_CONTROL_CAPTION
     {
-        get { return (this.IsColumnNull(ColumnNames.CONTROL_CAPTION)) ? string.Empty : base.GetStringAsString(ColumnNames.CONTROL_CAPTION);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.CONTROL_CAPTION); else this.CONTROL_CAPTION = base.SetStringAsString(ColumnNames.CONTROL_CAPTION, value); }
+        get { return (this.IsColumnNull(ColumnNames.CONTROL_CAPTION)) ? string.Empty : base.GetstringAsString(ColumnNames.CONTROL_CAPTION);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.CONTROL_CAPTION); else this.CONTROL_CAPTION = base.SetstringAsString(ColumnNames.CONTROL_CAPTION, value); }
     }
     public virtual string s_Rule_ID
     {
-        get { return (this.IsColumnNull(ColumnNames.Rule_ID)) ? string.Empty : base.GetInt32AsString(ColumnNames.Rule_ID);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.Rule_ID); else this.Rule_ID = base.SetInt32AsString(ColumnNames.Rule_ID, value); }
+        get { return (this.IsColumnNull(ColumnNames.Rule_ID)) ? string.Empty : base.GetintAsString(ColumnNames.Rule_ID);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.Rule_ID); else this.Rule_ID = base.SetintAsString(ColumnNames.Rule_ID, value); }
     }
     public virtual string s_Rule_Desc
     {
-        get { return (this.IsColumnNull(ColumnNames.Rule_Desc)) ? string.Empty : base.GetStringAsString(ColumnNames.Rule_Desc);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.Rule_Desc); else this.Rule_Desc = base.SetStringAsString(ColumnNames.Rule_Desc, value); }
+        get { return (this.IsColumnNull(ColumnNames.Rule_Desc)) ? string.Empty : base.GetstringAsString(ColumnNames.Rule_Desc);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.Rule_Desc); else this.Rule_Desc = base.SetstringAsString(ColumnNames.Rule_Desc, value); }
     }
     public virtual string s_ITAmount_Category_Code
     {
-        get { return (this.IsColumnNull(ColumnNames.ITAmount_Category_Code)) ? string.Empty : base.GetInt64AsString(ColumnNames.ITAmount_Category_Code); }
-        set { if (string.Empty == value) this.SetColumnNull(ColumnNames.ITAmount_Category_Code); else this.ITAmount_Category_Code = base.SetInt64AsString(ColumnNames.ITAmount_Category_Code, value); }
+        get { return (this.IsColumnNull(ColumnNames.ITAmount_Category_Code)) ? string.Empty : base.GetlongAsString(ColumnNames.ITAmount_Category_Code); }
+        set { if (string.Empty == value) this.SetColumnNull(ColumnNames.ITAmount_Category_Code); else this.ITAmount_Category_Code = base.SetlongAsString(ColumnNames.ITAmount_Category_Code, value); }
     }
     public virtual string s_COLUMNS_HEADINGS
     {
-        get { return (this.IsColumnNull(ColumnNames.COLUMNS_HEADINGS)) ? string.Empty : base.GetStringAsString(ColumnNames.COLUMNS_HEADINGS);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.COLUMNS_HEADINGS); else this.COLUMNS_HEADINGS = base.SetStringAsString(ColumnNames.COLUMNS_HEADINGS, value); }
+        get { return (this.IsColumnNull(ColumnNames.COLUMNS_HEADINGS)) ? string.Empty : base.GetstringAsString(ColumnNames.COLUMNS_HEADINGS);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.COLUMNS_HEADINGS); else this.COLUMNS_HEADINGS = base.SetstringAsString(ColumnNames.COLUMNS_HEADINGS, value); }
     }
     public virtual string s_QUERY
     {
-        get { return (this.IsColumnNull(ColumnNames.QUERY)) ? string.Empty : base.GetStringAsString(ColumnNames.QUERY);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.QUERY); else this.QUERY = base.SetStringAsString(ColumnNames.QUERY, value); }
+        get { return (this.IsColumnNull(ColumnNames.QUERY)) ? string.Empty : base.GetstringAsString(ColumnNames.QUERY);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.QUERY); else this.QUERY = base.SetstringAsString(ColumnNames.QUERY, value); }
     }
     public virtual string s_SORT_ORDER
     {
-        get { return (this.IsColumnNull(ColumnNames.SORT_ORDER)) ? string.Empty : base.GetInt32AsString(ColumnNames.SORT_ORDER);}
-        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.SORT_ORDER); else this.SORT_ORDER = base.SetInt32AsString(ColumnNames.SORT_ORDER, value); }
+        get { return (this.IsColumnNull(ColumnNames.SORT_ORDER)) ? string.Empty : base.GetintAsString(ColumnNames.SORT_ORDER);}
+        set { if(string.Empty == value) this.SetColumnNull(ColumnNames.SORT_ORDER); else this.SORT_ORDER = base.SetintAsString(ColumnNames.SORT_ORDER, value); }
     }
     public virtual string s_Last_Updated
     {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Specialized;
-using DataAccessLayer;
 using Newtonsoft.Json;
 
 public abstract class _IT_SA_AL_TYPES_FORMS : SqlClientEntity

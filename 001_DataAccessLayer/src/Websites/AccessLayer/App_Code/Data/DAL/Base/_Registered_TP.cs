@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Specialized;
 
-using RenveVo;
-using RenveVo.Data;
 
 
 /// <summary>
@@ -15,7 +13,7 @@ using RenveVo.Data;
 /// This object is an instance of the Business Entity class
 /// and represents a row of the 'uvw_Registered_TP' table.
 /// </remarks>
-public abstract class _Registered_TP : RenveVo.Data.SqlClientEntity
+public abstract class _Registered_TP : SqlClientEntity
 {	
 		#region Private Instance Variables
 			
