@@ -306,7 +306,7 @@ namespace QuataZo
                 objBaseModel.Data = JsonConvert.SerializeObject(dss.Tables[0]);
 
                 string strerrors = "";
-                byte[] fileData = objService.DownloadADXWINService(credientials, Client_Version_ID, out strerrors);
+                byte[] fileData = objService.DownloadADXWINService(credientials, Client_Version_ID, ref strerrors);
                 if (fileData != null)
                 {
                     string DIRECTORYPATH = AppDomain.CurrentDomain.BaseDirectory + "IRISNEWFILES\\ClientWS";
