@@ -2,6 +2,13 @@
 -- class's MappingName with the columns of its Parameters, plus the tables that the sync service
 -- uses without an entity class). AppVersion and AppVersionDetail are not here: the service
 -- creates them itself (cAppVersionMethods.CheckVerion).
+-- The key is IDENTITY(1,1) where the class's insert command reads it back, except in the tables
+-- whose rows carry the IRIS server's own codes (copied by DataSync_Server_TO_Local, or set by the
+-- service before Save):
+--   IT_DATA_FORM_RULES, IT_DOCUMENTS, IT_INTERFACES, IT_LINKED_PERSONS, IT_SA_MEASUREMENTS,
+--   IT_SA_PROVIDERS, IT_TASK_INTERFACES, IT_WORKFLOW_RULES, Ref_Interface, Ref_ITAmount_Category,
+--   Ref_ITAmount_Type, Ref_Module, Ref_SA_PERIOD_YEARS, Ref_SA_TASKS, Reg_Clients,
+--   SA_ATTRIBUTE_VALUES, SA_ATTRIBUTES, SA_TASK_ATTRIBUTES.
 
 CREATE TABLE [dbo].[ATTRIBUTES_DATA] (
 	[TRANSACTION_ID] bigint NULL,
@@ -1041,7 +1048,7 @@ CREATE TABLE [dbo].[WORKFLOW] (
 )
 GO
 
--- sync state of each reference download (Scheduler.Get_SyncFlag, UpdateLastSyncDate, Get_Authentication_Flag)
+-- Sync state of each reference download (Scheduler.Get_SyncFlag, UpdateLastSyncDate, Get_Authentication_Flag)
 CREATE TABLE [dbo].[tbl_Sync] (
 	[Code] varchar(50) NOT NULL,
 	[Name] varchar(100) NULL,
@@ -1051,7 +1058,7 @@ CREATE TABLE [dbo].[tbl_Sync] (
 )
 GO
 
--- nationalities (countries), replaced whole by DataSync_Server_TO_Local
+-- Nationalities (countries), replaced whole by DataSync_Server_TO_Local
 CREATE TABLE [dbo].[SA_NATIONALITIES] (
 	[NATIONALITY_CODE] varchar(50) NOT NULL,
 	[NATIONALITY_DESC] varchar(150) NULL,
@@ -1060,16 +1067,17 @@ CREATE TABLE [dbo].[SA_NATIONALITIES] (
 )
 GO
 
--- districts (the cities list), replaced whole by DataSync_Server_TO_Local
+-- Districts (the cities list), replaced whole by DataSync_Server_TO_Local
 CREATE TABLE [dbo].[SA_DISTRICTS] (
 	[DISTRICT_CODE] varchar(50) NOT NULL,
 	[DISTRICT_DESC] varchar(150) NULL,
+	[PROVINCE_CODE] varchar(50) NULL,
 	[Last_Updated] datetime NULL,
 	CONSTRAINT [PK_SA_DISTRICTS] PRIMARY KEY CLUSTERED ([DISTRICT_CODE] ASC)
 )
 GO
 
--- tehsils, replaced whole by DataSync_Server_TO_Local
+-- Tehsils, replaced whole by DataSync_Server_TO_Local
 CREATE TABLE [dbo].[SA_TEHSILS] (
 	[TEHSIL_CODE] varchar(50) NOT NULL,
 	[TEHSIL_DESC] varchar(150) NULL,
@@ -1079,11 +1087,12 @@ CREATE TABLE [dbo].[SA_TEHSILS] (
 )
 GO
 
--- help (knowledge base) texts of the income tax form rules, replaced whole by DataSync_Server_TO_Local
+-- Help (knowledge base) texts of the income tax form rules, replaced whole by DataSync_Server_TO_Local
 CREATE TABLE [dbo].[SA_KB_CONTEXT] (
-	[KB_ID] bigint NOT NULL,
-	[KB_DESC] varchar(4000) NULL,
+	[CONTEXT_CODE] bigint NOT NULL,
+	[CONTEXT_DESC] varchar(4000) NULL,
+	[KB_URL] varchar(1000) NULL,
 	[Last_Updated] datetime NULL,
-	CONSTRAINT [PK_SA_KB_CONTEXT] PRIMARY KEY CLUSTERED ([KB_ID] ASC)
+	CONSTRAINT [PK_SA_KB_CONTEXT] PRIMARY KEY CLUSTERED ([CONTEXT_CODE] ASC)
 )
 GO

@@ -123,9 +123,9 @@ SELECT
 	t.[KB_ID],
 	t.[Last_Updated],
 	CAST(NULL AS varchar(255)) AS [RULE_Desc],
-	kb.[KB_DESC] AS [KB_Desc]
+	kb.[CONTEXT_DESC] AS [KB_Desc]
 FROM [dbo].[IT_DATA_FORM_RULES] t
-LEFT JOIN [dbo].[SA_KB_CONTEXT] kb ON kb.[KB_ID] = t.[KB_ID]
+LEFT JOIN [dbo].[SA_KB_CONTEXT] kb ON kb.[CONTEXT_CODE] = t.[KB_ID]
 GO
 
 CREATE VIEW [dbo].[uvw_IT_DOCUMENTS]

@@ -345,7 +345,7 @@ sealed class Engine
 		string identity = null;
 		foreach (var c in ct.Definition.ColumnDefinitions)
 		{
-			string col = c.ColumnIdentifier.Value, type = TypeText(c.DataType);
+			string col = c.ColumnIdentifier.Value, type = TypeText(c.DataType).Replace("(max)", " max");
 			if (c.IdentityOptions != null) { identity = col; lines.Add($"\"{col}\" INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
 			var def = c.DefaultConstraint?.Expression ?? defaults.GetValueOrDefault(col);
 			lines.Add($"\"{col}\" {type}"
@@ -370,7 +370,7 @@ sealed class Engine
 		var r = new Renderer(new Scope());
 		foreach (var c in at.Definition.ColumnDefinitions)
 		{
-			string type = TypeText(c.DataType);
+			string type = TypeText(c.DataType).Replace("(max)", " max");
 			Exec0($"ALTER TABLE \"{name}\" ADD COLUMN \"{c.ColumnIdentifier.Value}\" {type}" + (c.DefaultConstraint == null ? "" : " DEFAULT (" + r.Render(c.DefaultConstraint.Expression) + ")") + (IsText(type) ? " COLLATE NOCASE" : ""));
 		}
 		var defaults = at.Definition.TableConstraints.OfType<DefaultConstraintDefinition>().ToList();

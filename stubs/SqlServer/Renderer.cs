@@ -10,7 +10,7 @@ sealed class Renderer
 {
 	static readonly HashSet<string> Functions = new(StringComparer.OrdinalIgnoreCase)
 	{
-		"GETDATE", "SYSDATETIME", "GETUTCDATE", "ISNULL", "LEN", "CHARINDEX", "LEFT", "RIGHT", "SUBSTRING", "DATEDIFF", "DATEADD",
+		"GETDATE", "SYSDATETIME", "GETUTCDATE", "ISNULL", "LEN", "CHARINDEX", "SUBSTRING", "DATEDIFF", "DATEADD",
 		"DATEPART", "YEAR", "MONTH", "DAY", "CONCAT", "NEWID", "SCOPE_IDENTITY", "COUNT_BIG"
 	};
 	static readonly HashSet<string> StringFunctions = new(StringComparer.OrdinalIgnoreCase)
@@ -49,7 +49,7 @@ sealed class Renderer
 	bool IsSpecial(TSqlFragment f) => f switch
 	{
 		FunctionCall fc => fc.CallTarget == null && Functions.Contains(fc.FunctionName.Value),
-		CastCall or ConvertCall or GlobalVariableExpression or SelectSetVariable or IIfCall => true,
+		CastCall or ConvertCall or GlobalVariableExpression or SelectSetVariable or IIfCall or LeftFunctionCall or RightFunctionCall => true,
 		QuerySpecification q => q.TopRowFilter != null,
 		BinaryExpression b => b.BinaryExpressionType == BinaryExpressionType.Add && (Stringy(b.FirstExpression) || Stringy(b.SecondExpression)),
 		NamedTableReference t => t.TableHints.Count > 0,
@@ -62,6 +62,7 @@ sealed class Renderer
 		ParenthesisExpression p => Stringy(p.Expression),
 		VariableReference v => _sc.Vars.TryGetValue(v.Name, out var x) && (x.SqlType.Contains("char") || x.SqlType.Contains("text") || x.SqlType == "" && x.Value is string),
 		FunctionCall fc => StringFunctions.Contains(fc.FunctionName.Value) || fc.FunctionName.Value.Equals("ISNULL", StringComparison.OrdinalIgnoreCase) && fc.Parameters.Any(Stringy),
+		LeftFunctionCall or RightFunctionCall => true,
 		CastCall c => Engine.TypeText(c.DataType).Contains("char"),
 		ConvertCall c => Engine.TypeText(c.DataType).Contains("char"),
 		BinaryExpression b => b.BinaryExpressionType == BinaryExpressionType.Add && (Stringy(b.FirstExpression) || Stringy(b.SecondExpression)),
@@ -119,8 +120,6 @@ sealed class Renderer
 					case "CHARINDEX":
 						return fc.Parameters.Count == 2 ? $"INSTR({A(1)}, {A(0)})"
 							: $"(CASE WHEN INSTR(SUBSTR({A(1)}, {A(2)}), {A(0)}) = 0 THEN 0 ELSE INSTR(SUBSTR({A(1)}, {A(2)}), {A(0)}) + ({A(2)}) - 1 END)";
-					case "LEFT": return $"SUBSTR({A(0)}, 1, {A(1)})";
-					case "RIGHT": return $"SUBSTR({A(0)}, MAX(1, LENGTH({A(0)}) - ({A(1)}) + 1))";
 					case "SUBSTRING": return $"SUBSTR({A(0)}, {A(1)}, {A(2)})";
 					case "DATEDIFF": return DateDiff(Unit(fc.Parameters[0]), A(1), A(2));
 					case "DATEADD":
@@ -138,6 +137,8 @@ sealed class Renderer
 				}
 				break;
 			}
+			case LeftFunctionCall l: return $"SUBSTR({Render(l.Parameters[0])}, 1, {Render(l.Parameters[1])})";
+			case RightFunctionCall r: return $"SUBSTR({Render(r.Parameters[0])}, MAX(1, LENGTH({Render(r.Parameters[0])}) - ({Render(r.Parameters[1])}) + 1))";
 			case CastCall c: return Cast(Engine.TypeText(c.DataType), Render(c.Parameter));
 			case ConvertCall c: return Cast(Engine.TypeText(c.DataType), Render(c.Parameter));
 			case IIfCall i: return $"(CASE WHEN {Render(i.Predicate)} THEN {Render(i.ThenExpression)} ELSE {Render(i.ElseExpression)} END)";
@@ -163,7 +164,7 @@ sealed class Renderer
 
 	static string Unit(ScalarExpression e)
 	{
-		string u = (e is ColumnReferenceExpression c ? c.MultiPartIdentifier.Identifiers[0].Value : e.ToString()).ToUpperInvariant();
+		string u = string.Concat(Enumerable.Range(e.FirstTokenIndex, e.LastTokenIndex - e.FirstTokenIndex + 1).Select(i => e.ScriptTokenStream[i].Text)).Trim().ToUpperInvariant();
 		return u switch
 		{
 			"YY" or "YYYY" => "YEAR", "MM" or "M" => "MONTH", "DD" or "D" => "DAY", "WK" or "WW" => "WEEK",

@@ -309,10 +309,10 @@ namespace QuataZo
                 byte[] fileData = objService.DownloadADXWINService(credientials, Client_Version_ID, ref strerrors);
                 if (fileData != null)
                 {
-                    string DIRECTORYPATH = AppDomain.CurrentDomain.BaseDirectory + "IRISNEWFILES\\ClientWS";
+                    string DIRECTORYPATH = AppDomain.CurrentDomain.BaseDirectory + "IRISNEWFILES/ClientWS";
                     string ZIPFILENAME = "IRISADXWS.zip";
-                    string FILEPATH = DIRECTORYPATH + "\\" + ZIPFILENAME;
-                    string EXTRACTTO = AppDomain.CurrentDomain.BaseDirectory + "IRISNEWFILES\\ClientWS\\EXTRACTWS";
+                    string FILEPATH = DIRECTORYPATH + "/" + ZIPFILENAME;
+                    string EXTRACTTO = AppDomain.CurrentDomain.BaseDirectory + "IRISNEWFILES/ClientWS/EXTRACTWS";
 
                     if (!Directory.Exists(DIRECTORYPATH))
                     {
@@ -370,7 +370,7 @@ namespace QuataZo
                         foreach (string line in lines)
                             file.WriteLine(line);
                     }
-                    System.Diagnostics.Process.Start(EXTRACTTO + "\\Iris-ADX Service Setup.exe");                        
+                    System.Diagnostics.Process.Start(EXTRACTTO + "/Iris-ADX Service Setup.exe");                        
                 }
             }
         }
