@@ -102,9 +102,14 @@ sealed class IrisService
         DateTime? since = args.Count > 1 ? ParseDate(args[1]) : null;
         string? key = args.Count > 2 && args[2] != "" ? args[2] : null;
         var rows = Objects("Rows", table)
-            .Where(r => since is null || DateOf(r[dateColumn]) > since)
-            .Where(r => keyColumn is null || key is null || Text(r[keyColumn]) == key);
-        return Table(rows, $"{table["Table"]}{(since is null ? "" : $" changed after {since:yyyy-MM-dd HH:mm:ss}")}.");
+            .Where(r => keyColumn is null || key is null || Text(r[keyColumn]) == key).ToList();
+        // Codes 17-40 replace the client's whole table with the answer (Scheduler.DataSync_Server_TO_Local): for
+        // them the date only tells whether the table changed; then the whole table is sent, else no data at all.
+        if (int.TryParse(code, out int n) && n >= 17)
+            return since is null || rows.Any(r => DateOf(r[dateColumn]) > since)
+                ? Table(rows, $"{table["Table"]}, all rows.")
+                : Fail($"{table["Table"]} has not changed since {since:yyyy-MM-dd HH:mm:ss}.");
+        return Table(rows.Where(r => since is null || DateOf(r[dateColumn]) > since), $"{table["Table"]}{(since is null ? "" : $" changed after {since:yyyy-MM-dd HH:mm:ss}")}.");
     }
 
     // Data is the Document_Detail rows. Each invoice is kept and given a server id unless the server refuses it:

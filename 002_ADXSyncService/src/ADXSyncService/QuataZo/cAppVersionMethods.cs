@@ -23,9 +23,9 @@ namespace QuataZo
 
         public void SetConiguration()
         {
-            if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "ClientConfigeration.txt"))
+            if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ClientConfigeration.txt")))
             {
-                System.IO.StreamReader file = new System.IO.StreamReader(AppDomain.CurrentDomain.BaseDirectory + "ClientConfigeration.txt");
+                System.IO.StreamReader file = new System.IO.StreamReader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ClientConfigeration.txt"));
                 string line;
                 int counter = 0;
                 string connectionStr = "";
@@ -51,11 +51,11 @@ namespace QuataZo
                         APPCONFIGNAME = file2.FullName;
                     }
                 }
-                Configuration config = ConfigurationManager.OpenExeConfiguration(APPCONFIGNAME);
+                Configuration config = ConfigurationManager.OpenExeConfiguration(APPCONFIGNAME.Substring(0, APPCONFIGNAME.Length - ".config".Length));
                 config.AppSettings.Settings.Remove("cnDB");
                 config.AppSettings.Settings.Add("cnDB", connectionStr);
                 config.Save();
-                File.Delete(AppDomain.CurrentDomain.BaseDirectory + "ClientConfigeration.txt");
+                File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ClientConfigeration.txt"));
             }
         }
 
@@ -309,10 +309,10 @@ namespace QuataZo
                 byte[] fileData = objService.DownloadADXWINService(credientials, Client_Version_ID, ref strerrors);
                 if (fileData != null)
                 {
-                    string DIRECTORYPATH = AppDomain.CurrentDomain.BaseDirectory + "IRISNEWFILES/ClientWS";
+                    string DIRECTORYPATH = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IRISNEWFILES/ClientWS");
                     string ZIPFILENAME = "IRISADXWS.zip";
                     string FILEPATH = DIRECTORYPATH + "/" + ZIPFILENAME;
-                    string EXTRACTTO = AppDomain.CurrentDomain.BaseDirectory + "IRISNEWFILES/ClientWS/EXTRACTWS";
+                    string EXTRACTTO = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IRISNEWFILES/ClientWS/EXTRACTWS");
 
                     if (!Directory.Exists(DIRECTORYPATH))
                     {
@@ -365,7 +365,7 @@ namespace QuataZo
                         ConfigurationManager.AppSettings["ApplicationVersion"],
                         ConfigurationManager.AppSettings["CnDB"]
                     };
-                    using (System.IO.StreamWriter file = new System.IO.StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "ClientConfigeration.txt"))
+                    using (System.IO.StreamWriter file = new System.IO.StreamWriter(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ClientConfigeration.txt")))
                     {
                         foreach (string line in lines)
                             file.WriteLine(line);

@@ -13,7 +13,7 @@ namespace QuataZo
             StreamWriter sw = null;
             try
             {
-                sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "/ValviNex.txt", true);
+                sw = new StreamWriter(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ValviNex.txt"), true);
                 sw.WriteLine(DateTime.Now.ToString() + ": " + Message);
                 sw.Flush();
                 sw.Close();
