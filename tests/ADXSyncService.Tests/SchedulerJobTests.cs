@@ -72,6 +72,9 @@ namespace ADXSyncService.Tests
                 run.Start();
                 string extracted = Path.Combine(run.Dir, "IRISNEWFILES", "ClientWS", "EXTRACTWS");
                 ServiceRun.Assert(() => File.Exists(Path.Combine(extracted, "Iris-ADX Service Setup.log")), 60, "the setup did not run");
+                // The ClientConfigeration.txt written for the new build is taken up by the schedule that OnStart then runs.
+                ServiceRun.Assert(() => !File.Exists(Path.Combine(run.Dir, "ClientConfigeration.txt")), 60, "the schedule did not run");
+                Thread.Sleep(5000);
                 Assert.False(File.Exists(Path.Combine(run.Dir, "IRISNEWFILES", "ClientWS", "IRISADXWS.zip")));
                 Assert.True(File.Exists(Path.Combine(extracted, "Iris-ADX Service Setup.exe")));
             }

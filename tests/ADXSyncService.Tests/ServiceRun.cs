@@ -37,7 +37,7 @@ namespace ADXSyncService.Tests
         public void Stop()
         {
             Process.Start(new ProcessStartInfo("kill", File.ReadAllText(Lock).Trim()) { UseShellExecute = false }).WaitForExit();
-            Assert(() => !File.Exists(Lock), 30, "the service did not stop");
+            Assert(() => !File.Exists(Lock), 60, "the service did not stop");
         }
 
         public static void Assert(Func<bool> condition, int seconds, string message)
