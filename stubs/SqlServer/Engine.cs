@@ -240,6 +240,11 @@ sealed class Engine
 		var spec = sel.QueryExpression as QuerySpecification;
 		var assign = spec?.SelectElements.OfType<SelectSetVariable>().ToList();
 		var result = Query(sql, sc);
+		// MAX/MIN of a column has the column's type, as in SQL Server; SQLite declares no type for an aggregate.
+		if (spec?.FromClause != null && spec.SelectElements.All(e => e is SelectScalarExpression))
+			for (int i = 0; i < result.DeclTypes.Length && i < spec.SelectElements.Count; i++)
+				if (result.DeclTypes[i] == null && ((SelectScalarExpression)spec.SelectElements[i]).Expression is FunctionCall { Parameters: [ColumnReferenceExpression c] } fc && fc.FunctionName.Value.ToUpperInvariant() is "MAX" or "MIN")
+					result.DeclTypes[i] = Query($"SELECT {r.Render(c)} {r.Render(spec.FromClause)} LIMIT 0", sc).DeclTypes[0];
 		if (assign != null && assign.Count > 0)
 		{
 			if (result.Rows.Count > 0)

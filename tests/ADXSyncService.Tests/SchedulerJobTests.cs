@@ -110,6 +110,13 @@ namespace ADXSyncService.Tests
             Assert.True(Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM SA_NATIONALITIES")) > 0);
             Assert.Equal(0, Db.Scalar("SELECT COUNT(*) FROM tbl_Sync WHERE IsDemand = 1 OR LastSyncDate IS NULL OR DATEDIFF(MINUTE, LastSyncDate, GETDATE()) > 5"));
 
+            Assert.Equal(3, Db.Scalar("SELECT COUNT(*) FROM Ref_Taxpayer WHERE Computer_No IN (4100201, 4100202, 4100203)"));
+
+            Db.Scalar("UPDATE Ref_Taxpayer SET Taxpayer_Desc = 'Old name', Last_Update_Date = '2024-01-01'");
+            Db.Scalar("UPDATE tbl_Sync SET IsDemand = 1 WHERE Code = '8'");
+            new Scheduler().ScheduleService();
+            Assert.Equal(new object[] { 3, 0 }, new[] { Db.Scalar("SELECT COUNT(*) FROM Ref_Taxpayer"), Db.Scalar("SELECT COUNT(*) FROM Ref_Taxpayer WHERE Taxpayer_Desc = 'Old name'") });
+
             Db.Scalar("DELETE FROM Ref_Transaction_Type WHERE Transaction_Type_ID = 11");
             new Scheduler().ScheduleService();
             Assert.Equal(0, Db.Scalar("SELECT COUNT(*) FROM Ref_Transaction_Type WHERE Transaction_Type_ID = 11"));

@@ -41,6 +41,7 @@ namespace ADXSyncService.Tests
             check(r => r["Document_Date"] = new DateTime(2026, 11, 30), new[] { "Invoice Date Should be within Tax Period Months." });
             check(r => { r["Transaction_Type_ID"] = 18; r["HS_Code"] = "1234"; },
                 new[] { "Province ID cannot be 0,null and empty.", "HS Code cannot be null or empty. It should be 8 characters long." });
+            check(r => { r["Transaction_Type_ID"] = 19; r["Rate_Value"] = 5.0000m; }, new string[0]);
             check(r => { r["Transaction_Type_ID"] = 19; r["Rate_ID"] = DBNull.Value; r["Rate_Value"] = 150; },
                 new[] { "Rate Value cannot be null or empty. It should between 0 and 100." });
             check(r => r["Rate_ID"] = 0, new[] { "Rate ID cannot be 0,null and empty." });

@@ -319,7 +319,7 @@ namespace AccessLayer.Tests
         public void L9_VersionsAndTheirScriptsLoad()
         {
             Sql(CreateAppVersion);
-            Sql("INSERT INTO AppVersion (AppVersion_ID, AppVersion_Desc, IsProcessed, Active, ADXClientVersionID) VALUES (880001, 'L8 version', 0, 1, 7), (880002, 'L8 inactive', 0, 0, 8)");
+            Sql("INSERT INTO AppVersion (AppVersion_ID, AppVersion_Desc, IsProcessed, Active, ADXClientVersionID, ADXClientWSVersionID) VALUES (880001, 'L8 version', 0, 1, 7, 41), (880002, 'L8 inactive', 0, 0, 8, 42)");
             Sql("INSERT INTO AppVersionDetail (AppVersionDetail_ID, AppVersionDetail_Desc, AppVersion_ID, IsProcessed, Active, Canceled) VALUES ('880001.10', 'SELECT 10', 880001, 0, 1, 0), ('880001.2', 'SELECT 2', 880001, 0, 1, 0), ('880001.3', 'SELECT 3', 880001, 1, 1, 0), ('880001.4', 'SELECT 4', 880001, 0, 1, 1)");
             Sql("INSERT INTO Version (Version_ID, Version_Desc) VALUES (880001, 'L8 version')");
             Saved<Version_Detail>(v => { v.Version_ID = Key; v.Script = "SELECT 1"; v.Active = true; });
@@ -330,7 +330,7 @@ namespace AccessLayer.Tests
             Assert.Equal(new object[] { "880001", "L8 version" }, new object[] { max["ID"].ToString(), max["Version"] });
             Assert.Equal("880001", versions.GetClientApplicationVersion().Tables[0].Rows[0]["ID"].ToString());
             DataRow current = versions.GetClientApplicationVersion("880001").Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal("7", current["ADXAppVersionID"].ToString());
+            Assert.Equal(new[] { "7", "41" }, new[] { current["ADXAppVersionID"].ToString(), current["ADXWSVersionID"].ToString() });
             List<string> scripts = versions.GetClientNewVersionScripts().Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["AppVersionDetail_ID"]).Where(id => id.StartsWith("880001.")).ToList();
             Assert.Equal(new[] { "880001.2", "880001.10" }, scripts);
             Assert.Equal(2, versions.GetClientApplicationVersionDetail().Tables[0].Rows.Cast<DataRow>().Count(r => r["AppVersion_ID"].ToString() == "880001"));

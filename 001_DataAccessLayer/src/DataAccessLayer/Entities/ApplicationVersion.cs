@@ -14,7 +14,7 @@ namespace AccessLayer
             try
             {
                 DataSet myDataset = new DataSet();
-                myDataset = this.LoadFromDatasetQuery(@"Select  Max(AppVersion_ID) as ID, AppVersion_Desc Version, max(ADXClientVersionID) as ADXAppVersionID, max(ADXClientVersionID) ADXWSVersionID  from AppVersion Where Active = 1   Group by AppVersion_ID, AppVersion_Desc Order By 1 desc");
+                myDataset = this.LoadFromDatasetQuery(@"Select  Max(AppVersion_ID) as ID, AppVersion_Desc Version, max(ADXClientVersionID) as ADXAppVersionID, max(ADXClientWSVersionID) ADXWSVersionID  from AppVersion Where Active = 1   Group by AppVersion_ID, AppVersion_Desc Order By 1 desc");
                 return myDataset;
             }
             catch (Exception exc)
@@ -29,7 +29,7 @@ namespace AccessLayer
             {
                 DataSet myDataset = new DataSet();
                 decimal versionId = decimal.Parse(Current_Version_ID, NumberStyles.Number, CultureInfo.InvariantCulture);
-                myDataset = this.LoadFromDatasetQuery(@"Select  Max(AppVersion_ID) as ID, AppVersion_Desc Version, max(ADXClientVersionID) as ADXAppVersionID, max(ADXClientVersionID) ADXWSVersionID  from AppVersion Where Active = 1 And AppVersion_ID>= " + versionId.ToString(CultureInfo.InvariantCulture) + "  Group by AppVersion_ID, AppVersion_Desc Order By 1 desc");
+                myDataset = this.LoadFromDatasetQuery(@"Select  Max(AppVersion_ID) as ID, AppVersion_Desc Version, max(ADXClientVersionID) as ADXAppVersionID, max(ADXClientWSVersionID) ADXWSVersionID  from AppVersion Where Active = 1 And AppVersion_ID>= " + versionId.ToString(CultureInfo.InvariantCulture) + "  Group by AppVersion_ID, AppVersion_Desc Order By 1 desc");
                 return myDataset;
             }
             catch (Exception exc)

@@ -136,7 +136,7 @@ namespace QuataZo
                     }
                     else if (19 == Convert.ToInt32(dr["Transaction_Type_ID"].ToString()))
                     {
-                        if (string.IsNullOrEmpty(dr["Rate_Value"].ToString()) || Convert.ToInt16(dr["Rate_Value"].ToString()) < 0 || Convert.ToInt16(dr["Rate_Value"].ToString()) > 100)
+                        if (string.IsNullOrEmpty(dr["Rate_Value"].ToString()) || Convert.ToDecimal(dr["Rate_Value"].ToString()) < 0 || Convert.ToDecimal(dr["Rate_Value"].ToString()) > 100)
                         {
                             errorCount = errorCount + 1;
                             ISV = false;

@@ -991,6 +991,7 @@ namespace QuataZo
                             if (oRef_Taxpayer.DefaultView.Table.Rows.Count == 0)
                                 oRef_Taxpayer.AddNew();
 
+                            oRef_Taxpayer.s_Computer_No = dr["Computer_No"].ToString();
                             oRef_Taxpayer.s_CNIC = dr["CNIC"].ToString();
                             oRef_Taxpayer.s_Taxpayer_Desc = dr["Business_Name"].ToString();
                             oRef_Taxpayer.s_NTN = dr["NTN"].ToString();
