@@ -343,7 +343,7 @@ public abstract class _SA_TASK_ATTRIBUTES : SqlClientEntity
 		{
 			get
 			{
-				return this.IsColumnNull(_SA_TASK_ATTRIBUTES.ColumnNames.PROCESS_RULE_Desc)? string.Empty: base.GetlongAsString(_SA_TASK_ATTRIBUTES.ColumnNames.PROCESS_RULE_Desc);
+				return this.IsColumnNull(_SA_TASK_ATTRIBUTES.ColumnNames.PROCESS_RULE_Desc)? string.Empty: base.GetstringAsString(_SA_TASK_ATTRIBUTES.ColumnNames.PROCESS_RULE_Desc);
 			}
 			set
 			{
@@ -373,7 +373,7 @@ public abstract class _SA_TASK_ATTRIBUTES : SqlClientEntity
 		{
 			get
 			{
-				return this.IsColumnNull(_SA_TASK_ATTRIBUTES.ColumnNames.ATTRIBUTE_Desc)? string.Empty: base.GetlongAsString(_SA_TASK_ATTRIBUTES.ColumnNames.ATTRIBUTE_Desc);
+				return this.IsColumnNull(_SA_TASK_ATTRIBUTES.ColumnNames.ATTRIBUTE_Desc)? string.Empty: base.GetstringAsString(_SA_TASK_ATTRIBUTES.ColumnNames.ATTRIBUTE_Desc);
 			}
 			set
 			{
