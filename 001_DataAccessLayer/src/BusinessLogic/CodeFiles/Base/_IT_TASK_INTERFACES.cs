@@ -341,7 +341,7 @@ public abstract class _IT_TASK_INTERFACES : SqlClientEntity
 	{
 		get
 		{
-			return base.IsColumnNull(ColumnNames.PROCESS_RULE_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.PROCESS_RULE_Desc);
+			return base.IsColumnNull(ColumnNames.PROCESS_RULE_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.PROCESS_RULE_Desc);
 		}
 		
 		set
