@@ -423,7 +423,7 @@ public abstract class _ATTRIBUTES_DATA : SqlClientEntity
     {
         get
         {
-            return this.IsColumnNull(ColumnNames.TRANSACTION_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.TRANSACTION_Desc);
+            return this.IsColumnNull(ColumnNames.TRANSACTION_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.TRANSACTION_Desc);
         }
 
         set
@@ -458,7 +458,7 @@ public abstract class _ATTRIBUTES_DATA : SqlClientEntity
     {
         get
         {
-            return this.IsColumnNull(ColumnNames.ATTRIB_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.ATTRIB_Desc);
+            return this.IsColumnNull(ColumnNames.ATTRIB_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.ATTRIB_Desc);
         }
 
         set
@@ -528,7 +528,7 @@ public abstract class _ATTRIBUTES_DATA : SqlClientEntity
     {
         get
         {
-            return this.IsColumnNull(ColumnNames.COMMENT_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.COMMENT_Desc);
+            return this.IsColumnNull(ColumnNames.COMMENT_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.COMMENT_Desc);
         }
 
         set
