@@ -961,7 +961,7 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.VALDescATION_RULE_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.VALDescATION_RULE_Desc);
+				return this.IsColumnNull(ColumnNames.VALDescATION_RULE_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.VALDescATION_RULE_Desc);
 			}
 			
 			set
@@ -1233,7 +1233,7 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.SR_RULE_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.SR_RULE_Desc);
+				return this.IsColumnNull(ColumnNames.SR_RULE_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.SR_RULE_Desc);
 			}
 			
 			set
@@ -1265,7 +1265,7 @@ namespace AccessLayer
 		{
 			get
 			{
-				return this.IsColumnNull(ColumnNames.RISK_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.RISK_Desc);
+				return this.IsColumnNull(ColumnNames.RISK_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.RISK_Desc);
 			}
 			
 			set
