@@ -768,7 +768,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.Category_Desc)) ?
-					string.Empty : base.GetbyteAsString(ColumnNames.Category_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.Category_Desc);
 			}
 			set
 			{
@@ -896,7 +896,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.Province_Desc)) ?
-					string.Empty : base.GetshortAsString(ColumnNames.Province_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.Province_Desc);
 			}
 			set
 			{
@@ -928,7 +928,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.Document_Type_Desc)) ?
-					string.Empty : base.GetintAsString(ColumnNames.Document_Type_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.Document_Type_Desc);
 			}
 			set
 			{
@@ -1024,7 +1024,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.Transaction_Type_Desc)) ?
-					string.Empty : base.GetbyteAsString(ColumnNames.Transaction_Type_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.Transaction_Type_Desc);
 			}
 			set
 			{
@@ -1056,7 +1056,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.Rate_Desc)) ?
-					string.Empty : base.GetintAsString(ColumnNames.Rate_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.Rate_Desc);
 			}
 			set
 			{
@@ -1120,7 +1120,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.UOM_Desc)) ?
-					string.Empty : base.GetintAsString(ColumnNames.UOM_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.UOM_Desc);
 			}
 			set
 			{
@@ -1152,7 +1152,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.Description_Type_Desc)) ?
-					string.Empty : base.GetintAsString(ColumnNames.Description_Type_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.Description_Type_Desc);
 			}
 			set
 			{
@@ -1312,7 +1312,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.SRO_Desc)) ?
-					string.Empty : base.GetintAsString(ColumnNames.SRO_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.SRO_Desc);
 			}
 			set
 			{
@@ -1344,7 +1344,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.SROItem_Desc)) ?
-					string.Empty : base.GetintAsString(ColumnNames.SROItem_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.SROItem_Desc);
 			}
 			set
 			{
@@ -1472,7 +1472,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.Document_Status_Desc)) ?
-					string.Empty : base.GetshortAsString(ColumnNames.Document_Status_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.Document_Status_Desc);
 			}
 			set
 			{
@@ -1520,7 +1520,7 @@ namespace AccessLayer
 			get
 			{
 				return (IsColumnNull(ColumnNames.User_Desc)) ?
-					string.Empty : base.GetintAsString(ColumnNames.User_Desc);
+					string.Empty : base.GetstringAsString(ColumnNames.User_Desc);
 			}
 			set
 			{
