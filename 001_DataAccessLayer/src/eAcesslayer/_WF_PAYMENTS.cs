@@ -485,7 +485,7 @@ public abstract class _WF_PAYMENTS : SqlClientEntity
     {
         get
         {
-            return this.IsColumnNull(ColumnNames.TRANSACTION_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.TRANSACTION_Desc);
+            return this.IsColumnNull(ColumnNames.TRANSACTION_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.TRANSACTION_Desc);
         }
         set
         {
@@ -590,7 +590,7 @@ public abstract class _WF_PAYMENTS : SqlClientEntity
     {
         get
         {
-            return this.IsColumnNull(ColumnNames.PAYMENT_Desc) ? string.Empty : base.GetlongAsString(ColumnNames.PAYMENT_Desc);
+            return this.IsColumnNull(ColumnNames.PAYMENT_Desc) ? string.Empty : base.GetstringAsString(ColumnNames.PAYMENT_Desc);
         }
         set
         {
