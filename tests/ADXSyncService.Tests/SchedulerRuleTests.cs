@@ -45,7 +45,7 @@ namespace ADXSyncService.Tests
             check(r => { r["Transaction_Type_ID"] = 19; r["Rate_ID"] = DBNull.Value; r["Rate_Value"] = 150; },
                 new[] { "Rate Value cannot be null or empty. It should between 0 and 100." });
             check(r => r["Rate_ID"] = 0, new[] { "Rate ID cannot be 0,null and empty." });
-            check(r => r["SROItem_ID"] = 4, new[] { "SROItem ID cannot be 0,null and empty." });
+            check(r => r["SRO_ID"] = 4, new[] { "SROItem ID cannot be 0,null and empty." });
         }
 
         [Fact]

@@ -169,12 +169,9 @@ namespace QuataZo
                     LogError.LogValidation(reference_Id, ErrorSource, "Description Type ID cannot be 0,null and empty.", errorCount);
                 }
 
-                if (string.IsNullOrEmpty(dr["SRO_ID"].ToString()) || Convert.ToDecimal(dr["SRO_ID"].ToString()) <= 0)
+                if (!string.IsNullOrEmpty(dr["SRO_ID"].ToString()) && Convert.ToDecimal(dr["SRO_ID"].ToString()) > 0)
                 {
                     if (string.IsNullOrEmpty(dr["SROItem_ID"].ToString()) || Convert.ToDecimal(dr["SROItem_ID"].ToString()) <= 0)
-                    {
-                    }
-                    else
                     {
                         errorCount = errorCount + 1;
                         ISV = false;
