@@ -39,6 +39,7 @@ namespace ADXSyncService.Tests
             check(r => r["Taxpayer_Type"] = 2, new[] { "Unregistered Taxpayer CNIC cannot be null or empty." });
             check(r => r["Taxpayer_Type"] = 3, new[] { "Taxpayer should be registered or unregistered." });
             check(r => r["Document_Date"] = new DateTime(2026, 11, 30), new[] { "Invoice Date Should be within Tax Period Months." });
+            check(r => r["Document_Date"] = new DateTime(2026, 12, 31, 14, 30, 0), new string[0]);
             check(r => { r["Transaction_Type_ID"] = 18; r["HS_Code"] = "1234"; },
                 new[] { "Province ID cannot be 0,null and empty.", "HS Code cannot be null or empty. It should be 8 characters long." });
             check(r => { r["Transaction_Type_ID"] = 19; r["Rate_Value"] = 5.0000m; }, new string[0]);

@@ -68,7 +68,7 @@ namespace QuataZo
                 dtCurrentMonthFirstDate = new DateTime(dtCurrentMonthFirstDate.Year, dtCurrentMonthFirstDate.Month, 1);
                 dtCurrentMonthFirstDate = dtCurrentMonthFirstDate.AddMonths(1);
                 DateTime dtPreviousDate = dtCurrentMonthFirstDate.AddMonths(-1 * TaxPeriodInterval);
-                DateTime dtCurrentDate = dtCurrentMonthFirstDate.AddDays(-1);
+                DateTime dtCurrentDate = dtCurrentMonthFirstDate.AddTicks(-1);
                 Int32 theCheckPeriod = Convert.ToInt32((Date.Year.ToString() + (Date.Month.ToString().Length == 1 ? "0" + Date.Month.ToString() : Date.Month.ToString())));
 
                 if (Date >= dtPreviousDate && Date <= dtCurrentDate && theCheckPeriod <= TaxPeriod)
