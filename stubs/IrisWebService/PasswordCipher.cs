@@ -1,5 +1,5 @@
 // Stand-in for the IRIS web service: the form in which passwords are stored and travel.
-// It is the one that Library.DecryptData (002_ADXSyncService/src/ADXSyncService/QuataZo/QuataZo/GeneralC.cs)
+// It is the one that Library.DecryptData (002_ADXSyncService/src/Library.cs)
 // reverses: Base64 of AES-CBC/PKCS7 over the UTF-8 text, key = first 32 bytes and IV = next 16 bytes of
 // PBKDF2-SHA1 (1000 iterations) of the EncryptionKey setting with the salt "IrisADXSync".
 using System.Security.Cryptography;
