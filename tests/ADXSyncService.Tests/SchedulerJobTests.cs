@@ -8,18 +8,18 @@ using Xunit;
 
 namespace ADXSyncService.Tests
 {
-    // The service's jobs J1–J8, each run through the service's own code with both stand-ins up.
+    // The service's jobs, each run through the service's own code with both stand-ins up.
     public class SchedulerJobTests
     {
         static string Unique(string prefix) => prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static long Status(long invoice) => Convert.ToInt64(Db.Scalar("SELECT Document_Status_ID FROM Document_Detail WHERE Document_Detail_ID = @p0", invoice));
 
         [Fact]
-        public void J1_OnStartAppliesThePendingConfigurationAndTheTimerRunsAgainUntilOnStop()
+        public void OnStartAppliesThePendingConfigurationAndTheTimerRunsAgainUntilOnStop()
         {
             Db.StoreCredentials(Db.StoredPassword);
-            long first = Db.AddInvoice(Unique("J1")), second = Db.AddInvoice(Unique("J1"));
-            string pending = ConfigurationManager.AppSettings["cnDB"] + ";Application Name=J1";
+            long first = Db.AddInvoice(Unique("Start")), second = Db.AddInvoice(Unique("Start"));
+            string pending = ConfigurationManager.AppSettings["cnDB"] + ";Application Name=Pending";
             using (var run = new ServiceRun(c => { ServiceRun.Set(c, "NormalScheduledTime_IntervalMinutes", "0.05"); ServiceRun.Set(c, "NormalScheduledTime_Batch", "1"); }))
             {
                 File.WriteAllLines(Path.Combine(run.Dir, "ClientConfigeration.txt"), new[] { "1", pending });
@@ -31,7 +31,7 @@ namespace ADXSyncService.Tests
                 Assert.Equal(1, Db.Scalar("SELECT COUNT(*) FROM AppVersion WHERE AppVersion_ID = 2"));
 
                 run.Stop();
-                long third = Db.AddInvoice(Unique("J1"));
+                long third = Db.AddInvoice(Unique("Start"));
                 Thread.Sleep(6000);
                 Assert.Equal(2L, Status(third));
                 Db.Scalar("DELETE FROM Document_Detail WHERE Document_Detail_ID = @p0", third);
@@ -39,7 +39,7 @@ namespace ADXSyncService.Tests
         }
 
         [Fact]
-        public void J2_CheckVerionRunsTheNewScriptsRetryingCreateAsAlterAndRecordsFailures()
+        public void CheckVerionRunsTheNewScriptsRetryingCreateAsAlterAndRecordsFailures()
         {
             var versions = new cAppVersionMethods();
             versions.CheckVerion();
@@ -64,7 +64,7 @@ namespace ADXSyncService.Tests
         }
 
         [Fact]
-        public void J3_ANewerServiceIsDownloadedExtractedAndItsSetupStarted()
+        public void ANewerServiceIsDownloadedExtractedAndItsSetupStarted()
         {
             // The second IRIS stand-in that tests/run starts (port 8086) offers service version 2.
             using (var run = new ServiceRun(c => ((System.Xml.XmlElement)c.SelectSingleNode("//client/endpoint")).SetAttribute("address", "http://127.0.0.1:8086/WEBSERVICE.asmx")))
@@ -81,7 +81,7 @@ namespace ADXSyncService.Tests
         }
 
         [Fact]
-        public void J4_SignInStoresTheProfileAfterMarkingTheOldRowsInactive_AndAWrongPasswordClearsTheSession()
+        public void SignInStoresTheProfileAfterMarkingTheOldRowsInactive_AndAWrongPasswordClearsTheSession()
         {
             Db.Scalar("DELETE FROM Reg_Clients WHERE Client_ID = 999001; INSERT INTO Reg_Clients (Client_ID, IsActive) VALUES (999001, 1)");
             Db.StoreCredentials(Db.StoredPassword);
@@ -100,7 +100,7 @@ namespace ADXSyncService.Tests
         }
 
         [Fact]
-        public void J5_ReferenceTablesAreStoredAndNotFetchedAgainWithinTheIntervalUnlessOnDemand()
+        public void ReferenceTablesAreStoredAndNotFetchedAgainWithinTheIntervalUnlessOnDemand()
         {
             Db.StoreCredentials(Db.StoredPassword);
             Db.Scalar("UPDATE tbl_Sync SET IsDemand = 1");
@@ -126,9 +126,9 @@ namespace ADXSyncService.Tests
         }
 
         [Fact]
-        public void J6_InvoicesAreValidatedUploadedAndTheServersAnswersStored()
+        public void InvoicesAreValidatedUploadedAndTheServersAnswersStored()
         {
-            long valid = Db.AddInvoice(Unique("J6")), invalid = Db.AddInvoice(Unique("J6"), ntn: "12345"), refused = Db.AddInvoice(Unique("J6"), rateId: 7);
+            long valid = Db.AddInvoice(Unique("Upload")), invalid = Db.AddInvoice(Unique("Upload"), ntn: "12345"), refused = Db.AddInvoice(Unique("Upload"), rateId: 7);
             Db.StoreCredentials(Db.StoredPassword);
             new Scheduler().ScheduleService();
 
@@ -141,11 +141,11 @@ namespace ADXSyncService.Tests
         }
 
         [Fact]
-        public void J7_ErrorsLandInErrorLogAndValviNex()
+        public void ErrorsLandInErrorLogAndValviNex()
         {
-            string marker = Unique("J7");
+            string marker = Unique("Log");
             try { throw new InvalidOperationException(marker); }
-            catch (Exception e) { LogError.LogException(e, "J7"); }
+            catch (Exception e) { LogError.LogException(e, "Log"); }
             Library.WriteErrorLog(marker);
 
             Assert.Equal(1, Db.Scalar("SELECT COUNT(*) FROM Error_Log WHERE Error_Detail LIKE @p0 AND Active = 0", "%" + marker + "%"));
@@ -153,7 +153,7 @@ namespace ADXSyncService.Tests
         }
 
         [Fact]
-        public void J8_InstallUtilRunsTheProjectInstaller()
+        public void InstallUtilRunsTheProjectInstaller()
         {
             foreach (var args in new[] { "", "/u " })
             {

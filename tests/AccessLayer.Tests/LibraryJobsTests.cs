@@ -11,9 +11,9 @@ using Xunit;
 
 namespace AccessLayer.Tests
 {
-    // The library's jobs L1-L9 (PLAN.md) through its public classes against the SQL Server stand-in.
+    // The library's jobs through its public classes against the SQL Server stand-in.
     // The database is shared with the service's tests: every row made here has a key or code in
-    // 880000-880099 (213 where the column is a tinyint) or a text starting with "l8."/"L8 ", and is
+    // 880000-880099 (213 where the column is a tinyint) or a text starting with "lib."/"Lib ", and is
     // deleted again after each test.
     public class LibraryJobsTests : IDisposable
     {
@@ -29,10 +29,10 @@ namespace AccessLayer.Tests
             string range = " BETWEEN 880000 AND 880099";
             string[] deletes =
             {
-                "DELETE FROM User_Role WHERE User_ID IN (SELECT User_ID FROM Ref_User WHERE Login_Name LIKE 'l8.%')",
-                "DELETE FROM Ref_User WHERE Login_Name LIKE 'l8.%'",
+                "DELETE FROM User_Role WHERE User_ID IN (SELECT User_ID FROM Ref_User WHERE Login_Name LIKE 'lib.%')",
+                "DELETE FROM Ref_User WHERE Login_Name LIKE 'lib.%'",
                 "DELETE FROM Role_Interface WHERE Interface_ID" + range,
-                "DELETE FROM Ref_Role WHERE Role_Desc LIKE 'L8 %'",
+                "DELETE FROM Ref_Role WHERE Role_Desc LIKE 'Lib %'",
                 "DELETE FROM Ref_Interface WHERE Interface_ID" + range,
                 "DELETE FROM Ref_Module WHERE Module_ID = 213",
                 "DELETE FROM Ref_Province WHERE Province_ID" + range,
@@ -85,39 +85,39 @@ namespace AccessLayer.Tests
         }
 
         [Fact]
-        public void L1_RowOfATableIsAddedLoadedEditedAndDeleted()
+        public void RowOfATableIsAddedLoadedEditedAndDeleted()
         {
-            Saved<Ref_Province>(p => { p.Province_ID = Key; p.Province_Desc = "L8 province"; p.Country_Ref = 92; p.Active = true; });
+            Saved<Ref_Province>(p => { p.Province_ID = Key; p.Province_Desc = "Lib province"; p.Country_Ref = 92; p.Active = true; });
 
             Ref_Province province = new Ref_Province();
             Assert.True(province.LoadByPrimaryKey(Key));
-            Assert.Equal("L8 province", province.Province_Desc);
+            Assert.Equal("Lib province", province.Province_Desc);
             Assert.Equal("", province.s_SortOrder);
-            province.Province_Desc = "L8 province renamed";
+            province.Province_Desc = "Lib province renamed";
             province.Save();
 
             Ref_Province all = new Ref_Province();
             Assert.True(all.LoadAll());
             DataRow row = all.DefaultView.Table.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["Province_ID"]) == Key);
-            Assert.Equal("L8 province renamed", row["Province_Desc"]);
+            Assert.Equal("Lib province renamed", row["Province_Desc"]);
             row.Delete();
             all.Save();
             Assert.False(new Ref_Province().LoadByPrimaryKey(Key));
         }
 
         [Fact]
-        public void L2_WhereAggregateAndStatusLoadersSelectTheirRows()
+        public void WhereAggregateAndStatusLoadersSelectTheirRows()
         {
-            Ref_Role on = Saved<Ref_Role>(r => { r.Role_Desc = "L8 role on"; r.Active = true; });
-            Ref_Role off = Saved<Ref_Role>(r => { r.Role_Desc = "L8 role off"; r.Active = false; });
+            Ref_Role on = Saved<Ref_Role>(r => { r.Role_Desc = "Lib role on"; r.Active = true; });
+            Ref_Role off = Saved<Ref_Role>(r => { r.Role_Desc = "Lib role off"; r.Active = false; });
 
             Ref_Role byDesc = new Ref_Role();
-            byDesc.Where.Role_Desc.Value = "L8 role on";
+            byDesc.Where.Role_Desc.Value = "Lib role on";
             Assert.True(byDesc.Query.Load());
             Assert.Equal(new[] { on.s_Role_ID }, Column(byDesc, "Role_ID"));
 
             Ref_Role max = new Ref_Role();
-            max.Where.Role_Desc.Value = "L8 role%";
+            max.Where.Role_Desc.Value = "Lib role%";
             max.Where.Role_Desc.Operator = WhereParameter.Operand.Like;
             max.Aggregate.Role_ID.Function = AggregateParameter.Func.Max;
             Assert.True(max.Query.Load());
@@ -132,24 +132,24 @@ namespace AccessLayer.Tests
         }
 
         [Fact]
-        public void L3_UserSignsInAndRolesGrantInterfaces()
+        public void UserSignsInAndRolesGrantInterfaces()
         {
-            Ref_User user = Saved<Ref_User>(u => { u.Login_Name = "l8.user"; u.Password = "secret"; u.Active = true; });
-            Saved<Ref_Module>(m => { m.Module_ID = Cat; m.Module_Desc = "L8 module"; m.Active = true; });
-            Saved<Ref_Interface>(i => { i.Interface_ID = Key; i.Interface_Desc = "L8 granted"; i.Module_ID = Cat; i.Active = true; });
-            Saved<Ref_Interface>(i => { i.Interface_ID = Key + 1; i.Interface_Desc = "L8 not granted"; i.Module_ID = Cat; i.Active = true; });
-            Ref_Role role = Saved<Ref_Role>(r => { r.Role_Desc = "L8 role"; r.Active = true; });
+            Ref_User user = Saved<Ref_User>(u => { u.Login_Name = "lib.user"; u.Password = "secret"; u.Active = true; });
+            Saved<Ref_Module>(m => { m.Module_ID = Cat; m.Module_Desc = "Lib module"; m.Active = true; });
+            Saved<Ref_Interface>(i => { i.Interface_ID = Key; i.Interface_Desc = "Lib granted"; i.Module_ID = Cat; i.Active = true; });
+            Saved<Ref_Interface>(i => { i.Interface_ID = Key + 1; i.Interface_Desc = "Lib not granted"; i.Module_ID = Cat; i.Active = true; });
+            Ref_Role role = Saved<Ref_Role>(r => { r.Role_Desc = "Lib role"; r.Active = true; });
             Role_Interface grant = Saved<Role_Interface>(g => { g.Role_ID = role.Role_ID; g.Interface_ID = Key; });
             Saved<User_Role>(ur => { ur.User_ID = user.User_ID; ur.Role_ID = role.Role_ID; ur.Active = true; });
-            Saved<Reg_Users>(r => { r.User_ID = Key; r.Login_ID = "l8.user"; r.User_Pwd = "secret"; r.User_NTN = "880001"; r.User_CNIC = "3520188000011"; r.Computer_No = Key; r.User_Name = "L8 business"; });
-            Saved<IT_REGISTRATION>(r => { r.REGISTRATION_NO = "880001"; r.NAME = "L8 person"; r.Is_Active = true; });
+            Saved<Reg_Users>(r => { r.User_ID = Key; r.Login_ID = "lib.user"; r.User_Pwd = "secret"; r.User_NTN = "880001"; r.User_CNIC = "3520188000011"; r.Computer_No = Key; r.User_Name = "Lib business"; });
+            Saved<IT_REGISTRATION>(r => { r.REGISTRATION_NO = "880001"; r.NAME = "Lib person"; r.Is_Active = true; });
 
             Ref_User signIn = new Ref_User();
-            Assert.True(signIn.Authentication("l8.user", "secret"));
+            Assert.True(signIn.Authentication("lib.user", "secret"));
             Assert.Equal(user.User_ID, signIn.User_ID);
-            Assert.False(new Ref_User().Authentication("l8.user", "wrong"));
-            DataRow data = new Ref_User().Get_UserData("l8.user", "secret").Rows[0];
-            Assert.Equal(new object[] { "880001", "880001", "L8 business", "1", "1" }, new[] { data["NTN"], data["Computer_No"], data["Business_Name"], data["Reg_For_ST"], data["Reg_For_IT"] });
+            Assert.False(new Ref_User().Authentication("lib.user", "wrong"));
+            DataRow data = new Ref_User().Get_UserData("lib.user", "secret").Rows[0];
+            Assert.Equal(new object[] { "880001", "880001", "Lib business", "1", "1" }, new[] { data["NTN"], data["Computer_No"], data["Business_Name"], data["Reg_For_ST"], data["Reg_For_IT"] });
 
             Assert.Equal(1, new Ref_User().Load_User_Interface(user.User_ID, Key, Cat));
             Assert.Equal(0, new Ref_User().Load_User_Interface(user.User_ID, Key + 1, Cat));
@@ -186,7 +186,7 @@ namespace AccessLayer.Tests
         }
 
         [Fact]
-        public void L4_DashboardsSumTheInvoicesOfTheTaxpayerAndUser()
+        public void DashboardsSumTheInvoicesOfTheTaxpayerAndUser()
         {
             SaveInvoices();
 
@@ -209,20 +209,20 @@ namespace AccessLayer.Tests
         }
 
         [Fact]
-        public void L5_SalesTaxLookupsSelectByCategoryPeriodRateAndTransactionType()
+        public void SalesTaxLookupsSelectByCategoryPeriodRateAndTransactionType()
         {
             DateTime from2024 = new DateTime(2024, 1, 1), from2025 = new DateTime(2025, 1, 1);
-            Saved<Ref_Category>(c => { c.Category_ID = Cat; c.Category_Desc = "L8 category"; c.Active = true; });
-            Saved<Ref_Transaction_Type>(t => { t.Transaction_Type_ID = Key; t.Transaction_Type_Desc = "L8 supply"; t.Category_ID = Cat; t.Active = true; t.Start_Date = from2024; });
-            Saved<Ref_Transaction_Type>(t => { t.Transaction_Type_ID = Key + 1; t.Transaction_Type_Desc = "L8 later supply"; t.Category_ID = Cat; t.Active = true; t.Start_Date = from2025; });
+            Saved<Ref_Category>(c => { c.Category_ID = Cat; c.Category_Desc = "Lib category"; c.Active = true; });
+            Saved<Ref_Transaction_Type>(t => { t.Transaction_Type_ID = Key; t.Transaction_Type_Desc = "Lib supply"; t.Category_ID = Cat; t.Active = true; t.Start_Date = from2024; });
+            Saved<Ref_Transaction_Type>(t => { t.Transaction_Type_ID = Key + 1; t.Transaction_Type_Desc = "Lib later supply"; t.Category_ID = Cat; t.Active = true; t.Start_Date = from2025; });
             foreach (int rate in new[] { Key, Key + 1 })
             {
-                Saved<Ref_Rate>(r => { r.Rate_ID = rate; r.Rate_Desc = "L8 rate " + rate; r.Rate_Value = 17; r.Category_ID = Cat; r.Active = true; r.Start_Date = rate == Key ? from2024 : from2025; });
+                Saved<Ref_Rate>(r => { r.Rate_ID = rate; r.Rate_Desc = "Lib rate " + rate; r.Rate_Value = 17; r.Category_ID = Cat; r.Active = true; r.Start_Date = rate == Key ? from2024 : from2025; });
                 Saved<Ref_Trans_Rate>(r => { r.Trans_Rate_ID = rate; r.Transaction_Type_ID = Key; r.Rate_ID = rate; r.Active = true; });
             }
-            Saved<Ref_SRO>(s => { s.SRO_ID = Key; s.SRO_Desc = "L8 SRO"; s.Rate_ID = Key; s.Active = true; s.START_DATE = from2024; });
-            Saved<Ref_SROItem>(s => { s.SROItem_ID = Key; s.SROItem_Desc = "L8 item"; s.SRO_ID = Key; s.Active = true; s.START_DATE = from2025; });
-            Saved<Ref_UOM>(u => { u.Uom_Id = Key; u.Uom_Desc = "L8 kg"; u.Category_ID = Cat; u.Active = true; });
+            Saved<Ref_SRO>(s => { s.SRO_ID = Key; s.SRO_Desc = "Lib SRO"; s.Rate_ID = Key; s.Active = true; s.START_DATE = from2024; });
+            Saved<Ref_SROItem>(s => { s.SROItem_ID = Key; s.SROItem_Desc = "Lib item"; s.SRO_ID = Key; s.Active = true; s.START_DATE = from2025; });
+            Saved<Ref_UOM>(u => { u.Uom_Id = Key; u.Uom_Desc = "Lib kg"; u.Category_ID = Cat; u.Active = true; });
             Saved<Ref_Trans_UOM>(u => { u.Trans_UOM_ID = Key; u.Transaction_Type_ID = Key; u.UOM_ID = Key; u.Active = true; });
 
             Ref_Transaction_Type types = new Ref_Transaction_Type();
@@ -241,11 +241,11 @@ namespace AccessLayer.Tests
             Assert.True(new Ref_SROItem().LoadByTaxPeriodSROID(202501, Key));
             Ref_UOM units = new Ref_UOM();
             Assert.True(units.LoadByCategoryTransaction(Cat, Key));
-            Assert.Equal(new[] { "L8 kg" }, Column(units, "Uom_Desc"));
+            Assert.Equal(new[] { "Lib kg" }, Column(units, "Uom_Desc"));
         }
 
         [Fact]
-        public void L6_InvoicesLoadByCategoryAndTaxPeriod()
+        public void InvoicesLoadByCategoryAndTaxPeriod()
         {
             SaveInvoices();
 
@@ -258,20 +258,20 @@ namespace AccessLayer.Tests
         }
 
         [Fact]
-        public void L7_IncomeTaxReturnFormListsTheRulesThatApply()
+        public void IncomeTaxReturnFormListsTheRulesThatApply()
         {
-            Saved<Ref_ITAmount_Category>(c => { c.ITAmount_Category_Code = Key; c.ITAmount_Category_Desc = "L8 income"; c.SORT_ORDER = 1; });
-            Saved<Ref_ITAmount_Type>(t => { t.ITAmount_Type_Code = Key; t.ITAmount_Type_Desc = "L8 salary"; t.ITAmount_Category_Code = Key; t.Rule_ID = 88; t.SORT_ORDER = 1; });
-            Saved<IT_DATA_FORM_RULES>(r => { r.SR_NO = Key; r.ITAmount_Type_Code = Key; r.RULE_ID = 88; r.AMOUNT_CODE = "880001"; r.AMOUNT_DESC = "L8 pay"; r.START_TAX_PERIOD = "201807"; r.TASK_CODE_CSV = "114"; r.PERSON_CODE_CSV = "1,2"; r.SORT_ORDER = 1; });
-            Saved<IT_DATA_FORM_RULES>(r => { r.SR_NO = Key + 1; r.ITAmount_Type_Code = Key; r.RULE_ID = 88; r.AMOUNT_CODE = "880002"; r.AMOUNT_DESC = "L8 company pay"; r.PERSON_CODE_CSV = "3"; r.SORT_ORDER = 2; });
+            Saved<Ref_ITAmount_Category>(c => { c.ITAmount_Category_Code = Key; c.ITAmount_Category_Desc = "Lib income"; c.SORT_ORDER = 1; });
+            Saved<Ref_ITAmount_Type>(t => { t.ITAmount_Type_Code = Key; t.ITAmount_Type_Desc = "Lib salary"; t.ITAmount_Category_Code = Key; t.Rule_ID = 88; t.SORT_ORDER = 1; });
+            Saved<IT_DATA_FORM_RULES>(r => { r.SR_NO = Key; r.ITAmount_Type_Code = Key; r.RULE_ID = 88; r.AMOUNT_CODE = "880001"; r.AMOUNT_DESC = "Lib pay"; r.START_TAX_PERIOD = "201807"; r.TASK_CODE_CSV = "114"; r.PERSON_CODE_CSV = "1,2"; r.SORT_ORDER = 1; });
+            Saved<IT_DATA_FORM_RULES>(r => { r.SR_NO = Key + 1; r.ITAmount_Type_Code = Key; r.RULE_ID = 88; r.AMOUNT_CODE = "880002"; r.AMOUNT_DESC = "Lib company pay"; r.PERSON_CODE_CSV = "3"; r.SORT_ORDER = 2; });
             Saved<WF_DATA>(w => { w.TRANSACTION_ID = Key; w.SOURCE_REGISTRATION_NO_A = "880001"; w.AMOUNT_CODE = "880001"; w.SOURCE_REGISTRATION_NO_B = "0"; w.COL_A = "5000"; });
 
             Ref_ITAmount_Category categories = new Ref_ITAmount_Category();
             Assert.True(categories.GetITReturnAmountCategories(88, 2024, 114, "1"));
-            Assert.Equal(new[] { "L8 income" }, Column(categories, "ITAmount_Category_Desc"));
+            Assert.Equal(new[] { "Lib income" }, Column(categories, "ITAmount_Category_Desc"));
             Ref_ITAmount_Type types = new Ref_ITAmount_Type();
             Assert.True(types.GetITReturnAmountTypes(Key, 88, 2024, 114, "1"));
-            Assert.Equal(new[] { "L8 salary" }, Column(types, "ITAmount_Type_Desc"));
+            Assert.Equal(new[] { "Lib salary" }, Column(types, "ITAmount_Type_Desc"));
             IT_DATA_FORM_RULES codes = new IT_DATA_FORM_RULES();
             Assert.True(codes.GetITReturnAmountTypeCodes(Key, 88, 2024, 114, "1", Key));
             Assert.Equal(new[] { "880001" }, Column(codes, "AMOUNT_CODE"));
@@ -282,10 +282,10 @@ namespace AccessLayer.Tests
         }
 
         [Fact]
-        public void L8_StoredProfilesAreMarkedInactiveAndClientsDeleted()
+        public void StoredProfilesAreMarkedInactiveAndClientsDeleted()
         {
-            Saved<Reg_Users>(r => { r.User_ID = Key; r.Login_ID = "l8.profile"; r.IsActive = true; });
-            Saved<Reg_Users>(r => { r.User_ID = Key + 1; r.Login_ID = "l8.other"; r.IsActive = true; });
+            Saved<Reg_Users>(r => { r.User_ID = Key; r.Login_ID = "lib.profile"; r.IsActive = true; });
+            Saved<Reg_Users>(r => { r.User_ID = Key + 1; r.Login_ID = "lib.other"; r.IsActive = true; });
             Saved<Reg_Clients>(c => { c.Client_ID = Key; c.EI_Computer_No = Key; c.TaxPayer_Computer_No = Key + 1; c.IsActive = true; });
             Saved<IT_REGISTRATION>(r => { r.REGISTRATION_NO = "880001"; r.Is_Active = true; });
             Saved<IT_LINKED_PERSONS>(p => { p.PERSON_LINK_SR_ID = Key; p.REGISTRATION_NO_A = "880001"; p.Is_Active = true; });
@@ -316,18 +316,18 @@ namespace AccessLayer.Tests
         }
 
         [Fact]
-        public void L9_VersionsAndTheirScriptsLoad()
+        public void VersionsAndTheirScriptsLoad()
         {
             Sql(CreateAppVersion);
-            Sql("INSERT INTO AppVersion (AppVersion_ID, AppVersion_Desc, IsProcessed, Active, ADXClientVersionID, ADXClientWSVersionID) VALUES (880001, 'L8 version', 0, 1, 7, 41), (880002, 'L8 inactive', 0, 0, 8, 42)");
+            Sql("INSERT INTO AppVersion (AppVersion_ID, AppVersion_Desc, IsProcessed, Active, ADXClientVersionID, ADXClientWSVersionID) VALUES (880001, 'Lib version', 0, 1, 7, 41), (880002, 'Lib inactive', 0, 0, 8, 42)");
             Sql("INSERT INTO AppVersionDetail (AppVersionDetail_ID, AppVersionDetail_Desc, AppVersion_ID, IsProcessed, Active, Canceled) VALUES ('880001.10', 'SELECT 10', 880001, 0, 1, 0), ('880001.2', 'SELECT 2', 880001, 0, 1, 0), ('880001.3', 'SELECT 3', 880001, 1, 1, 0), ('880001.4', 'SELECT 4', 880001, 0, 1, 1)");
-            Sql("INSERT INTO Version (Version_ID, Version_Desc) VALUES (880001, 'L8 version')");
+            Sql("INSERT INTO Version (Version_ID, Version_Desc) VALUES (880001, 'Lib version')");
             Saved<Version_Detail>(v => { v.Version_ID = Key; v.Script = "SELECT 1"; v.Active = true; });
             Saved<Version_Detail>(v => { v.Version_ID = Key; v.Script = "SELECT 0"; v.Active = false; });
 
             ApplicationVersion versions = new ApplicationVersion();
             DataRow max = versions.GetClientMaxVersion().Tables[0].Rows[0];
-            Assert.Equal(new object[] { "880001", "L8 version" }, new object[] { max["ID"].ToString(), max["Version"] });
+            Assert.Equal(new object[] { "880001", "Lib version" }, new object[] { max["ID"].ToString(), max["Version"] });
             Assert.Equal("880001", versions.GetClientApplicationVersion().Tables[0].Rows[0]["ID"].ToString());
             DataRow current = versions.GetClientApplicationVersion("880001").Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { "7", "41" }, new[] { current["ADXAppVersionID"].ToString(), current["ADXWSVersionID"].ToString() });
@@ -338,7 +338,7 @@ namespace AccessLayer.Tests
             Version_Detail details = new Version_Detail();
             Assert.True(details.LoadByStatus_Version_ID(true, Key));
             Assert.Equal(new[] { "SELECT 1" }, Column(details, "Script"));
-            Assert.Equal("L8 version", details.Version_Desc);
+            Assert.Equal("Lib version", details.Version_Desc);
         }
 
         [Fact]
@@ -346,23 +346,23 @@ namespace AccessLayer.Tests
         {
             Ref_User users = new Ref_User();
             users.AddNew();
-            users.Login_Name = "l8.first";
+            users.Login_Name = "lib.first";
             users.AddNew();
-            users.Login_Name = "l8.second";
+            users.Login_Name = "lib.second";
             users.Save();
 
             List<string> keys = Column(users, "User_ID");
             Assert.Equal(2, keys.Distinct().Count(k => k != ""));
             Ref_User first = new Ref_User();
             Assert.True(first.LoadByPrimaryKey(int.Parse(keys[0])));
-            Assert.Equal("l8.first", first.Login_Name);
+            Assert.Equal("lib.first", first.Login_Name);
             Assert.Equal(int.Parse(keys[1]), users.User_ID);
         }
 
         [Fact]
         public void EmptyStringsThroughTheStringPropertiesAreStoredAsNull()
         {
-            Ref_User user = Saved<Ref_User>(u => { u.s_Login_Name = "l8.nulls"; u.s_Email = ""; u.s_Start_Date = "2024-05-06"; u.s_Active = "True"; });
+            Ref_User user = Saved<Ref_User>(u => { u.s_Login_Name = "lib.nulls"; u.s_Email = ""; u.s_Start_Date = "2024-05-06"; u.s_Active = "True"; });
 
             Ref_User loaded = new Ref_User();
             Assert.True(loaded.LoadByPrimaryKey(user.User_ID));
@@ -373,35 +373,35 @@ namespace AccessLayer.Tests
             Assert.True(loaded.Active);
 
             loaded.s_Start_Date = "";
-            loaded.s_Email = "l8@example.pk";
+            loaded.s_Email = "lib@example.pk";
             loaded.Save();
             Ref_User again = new Ref_User();
             Assert.True(again.LoadByPrimaryKey(user.User_ID));
             Assert.Equal("", again.s_Start_Date);
-            Assert.Equal("l8@example.pk", again.s_Email);
+            Assert.Equal("lib@example.pk", again.s_Email);
         }
 
         [Fact]
         public void WhereOperatorsOtherThanEqualsFilterTheQuery()
         {
-            Saved<Ref_User>(u => { u.Login_Name = "l8.op1"; u.Start_Date = new DateTime(2024, 1, 1); });
-            Saved<Ref_User>(u => { u.Login_Name = "l8.op2"; u.Start_Date = new DateTime(2024, 6, 1); });
-            Saved<Ref_User>(u => { u.Login_Name = "l8.op3"; });
+            Saved<Ref_User>(u => { u.Login_Name = "lib.op1"; u.Start_Date = new DateTime(2024, 1, 1); });
+            Saved<Ref_User>(u => { u.Login_Name = "lib.op2"; u.Start_Date = new DateTime(2024, 6, 1); });
+            Saved<Ref_User>(u => { u.Login_Name = "lib.op3"; });
 
             Ref_User later = new Ref_User();
-            later.Where.Login_Name.Value = "l8.op%";
+            later.Where.Login_Name.Value = "lib.op%";
             later.Where.Login_Name.Operator = WhereParameter.Operand.Like;
             later.Where.Start_Date.Value = new DateTime(2024, 3, 1);
             later.Where.Start_Date.Operator = WhereParameter.Operand.GreaterThan;
             Assert.True(later.Query.Load());
-            Assert.Equal(new[] { "l8.op2" }, Column(later, "Login_Name"));
+            Assert.Equal(new[] { "lib.op2" }, Column(later, "Login_Name"));
 
             Ref_User undated = new Ref_User();
-            undated.Where.Login_Name.Value = "l8.op%";
+            undated.Where.Login_Name.Value = "lib.op%";
             undated.Where.Login_Name.Operator = WhereParameter.Operand.Like;
             undated.Where.Start_Date.Operator = WhereParameter.Operand.IsNull;
             Assert.True(undated.Query.Load());
-            Assert.Equal(new[] { "l8.op3" }, Column(undated, "Login_Name"));
+            Assert.Equal(new[] { "lib.op3" }, Column(undated, "Login_Name"));
         }
     }
 }
