@@ -1928,7 +1928,7 @@ namespace QuataZo
                             foreach (DataRow dr in ds.Tables["ST_EI_Clients"].Rows)
                             {
                                 oReg_Clients = new Reg_Clients();
-                                oReg_Clients.LoadByTaxPayer_Computer_No((double)Computer_No, Convert.ToDouble(Convert.ToInt32(dr["TaxPayer_Computer_No"].ToString())));
+                                oReg_Clients.LoadByTaxPayer_Computer_No(Computer_No, Convert.ToDouble(Convert.ToInt32(dr["TaxPayer_Computer_No"].ToString())));
                                 if (oReg_Clients.DefaultView.Table.Rows.Count == 0)
                                 {
                                     oReg_Clients.AddNew();
@@ -1997,7 +1997,7 @@ namespace QuataZo
                     oReg_Users.User_ID = Id;
 
                 if (!string.IsNullOrEmpty(row["Computer_No"].ToString()))
-                    oReg_Users.Computer_No = (long)Convert.ToUInt32(row["Computer_No"].ToString());
+                    oReg_Users.Computer_No = Convert.ToUInt32(row["Computer_No"].ToString());
 
                 if (!string.IsNullOrEmpty(row["Enrolled_Branch_ID"].ToString()))
                     oReg_Users.Enrolled_Branch_ID = Convert.ToInt32(Convert.ToUInt16(row["Enrolled_Branch_ID"].ToString()));
@@ -2224,13 +2224,13 @@ namespace QuataZo
                     oReg_Users.User_ID = Id;
 
                 if (!string.IsNullOrEmpty(row["Computer_No"].ToString()))
-                    oReg_Users.Computer_No = (long)Convert.ToUInt32(row["Computer_No"].ToString());
+                    oReg_Users.Computer_No = Convert.ToUInt32(row["Computer_No"].ToString());
 
                 if (!string.IsNullOrEmpty(row["Enrolled_Branch_ID"].ToString()))
                     oReg_Users.Enrolled_Branch_ID = Convert.ToInt32(Convert.ToUInt16(row["Enrolled_Branch_ID"].ToString()));
 
                 if (!string.IsNullOrEmpty(row["Officer_ID"].ToString()))
-                    oReg_Users.Officer_ID = (long)Convert.ToUInt32(row["Officer_ID"].ToString());
+                    oReg_Users.Officer_ID = Convert.ToUInt32(row["Officer_ID"].ToString());
 
                 if (!string.IsNullOrEmpty(row["Enrollment_Type_ID"].ToString()))
                     oReg_Users.Enrollment_Type_ID = byte.Parse(row["Enrollment_Type_ID"].ToString());
