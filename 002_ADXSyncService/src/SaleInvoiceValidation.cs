@@ -28,7 +28,7 @@ namespace QuataZo
 
                 if (!string.IsNullOrEmpty(dr["Taxpayer_Type"].ToString()))
                 {
-                    if (Convert.ToInt32(dr["Taxpayer_Type"].ToString()) == 1)// For register
+                    if (Convert.ToInt32(dr["Taxpayer_Type"].ToString()) == (int)BuyerTypes.Registered)// For register
                     {
                         if (!string.IsNullOrEmpty(dr["Taxpayer_NTN"].ToString()))
                         {
@@ -46,7 +46,7 @@ namespace QuataZo
                             LogError.LogValidation(reference_Id, ErrorSource, "Registered Taxpayer NTN cannot be null or empty.", errorCount);
                         }
                     }
-                    else if (Convert.ToInt32(dr["Taxpayer_Type"].ToString()) == 2) //For unregister
+                    else if (Convert.ToInt32(dr["Taxpayer_Type"].ToString()) == (int)BuyerTypes.Unregistered) //For unregister
                     {
                         if (!string.IsNullOrEmpty(dr["Taxpayer_CNIC"].ToString()))
                         {
@@ -119,7 +119,7 @@ namespace QuataZo
 
                 if (!string.IsNullOrEmpty(dr["Transaction_Type_ID"].ToString()) && Convert.ToInt16(dr["Transaction_Type_ID"].ToString()) >= 0)
                 {
-                    if (18 == Convert.ToInt32(dr["Transaction_Type_ID"].ToString()))
+                    if ((int)eTransaction_Type.Services == Convert.ToInt32(dr["Transaction_Type_ID"].ToString()))
                     {
                         if (string.IsNullOrEmpty(dr["Province_ID"].ToString()) || Convert.ToInt16(dr["Province_ID"].ToString()) <= 0)
                         {
@@ -134,7 +134,7 @@ namespace QuataZo
                             LogError.LogValidation(reference_Id, ErrorSource, "HS Code cannot be null or empty. It should be 8 characters long.", errorCount);
                         }
                     }
-                    else if (19 == Convert.ToInt32(dr["Transaction_Type_ID"].ToString()))
+                    else if ((int)eTransaction_Type.Special_Procedure_Goods == Convert.ToInt32(dr["Transaction_Type_ID"].ToString()))
                     {
                         if (string.IsNullOrEmpty(dr["Rate_Value"].ToString()) || Convert.ToDecimal(dr["Rate_Value"].ToString()) < 0 || Convert.ToDecimal(dr["Rate_Value"].ToString()) > 100)
                         {
@@ -152,7 +152,7 @@ namespace QuataZo
                 }
 
 
-                if (19 != Convert.ToInt32(dr["Transaction_Type_ID"].ToString()))
+                if ((int)eTransaction_Type.Special_Procedure_Goods != Convert.ToInt32(dr["Transaction_Type_ID"].ToString()))
                 {
                     if (string.IsNullOrEmpty(dr["Rate_ID"].ToString()) || Convert.ToInt16(dr["Rate_ID"].ToString()) <= 0)
                     {
